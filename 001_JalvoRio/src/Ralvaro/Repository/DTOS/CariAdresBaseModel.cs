@@ -1,0 +1,22 @@
+namespace Ralvaro.Repository.DTOS
+{
+    /// <summary>
+    /// Every field, phone numbers included, is a string, so leading zeros, "+" and forms like "12A"
+    /// survive. No length rules are set here.
+    /// </summary>
+    public class CARIADRESBaseModel
+    {
+        public string adres1 { get; set; }
+        public string adres2 { get; set; }
+        public string semt { get; set; }
+        public string binano { get; set; }
+        public string kapino { get; set; }
+        public string binaadi { get; set; }
+        public string ilce { get; set; }
+        public string il { get; set; }
+        public string gsm { get; set; }
+        public string tel { get; set; }
+        public string eposta { get; set; }
+        public string web { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Ralvaro.Entities.Enums
+{
+    /// <summary>
+    /// Kebir is 1 here but 4 in TIC_HESAP_SEVIYELER. Do not cast between the two enums.
+    /// </summary>
+    public enum TIC_MIZAN_SEVIYELER
+    {
+        TumSeviyeler = 0,
+        Kebir = 1,
+        KebirGrup = 2,
+        KebirDetay = 3,
+        Detay = 4,
+        BilancoKebir = 5,
+    }
+}
