@@ -60,9 +60,9 @@ namespace JalvoRio.Classes
 
             if (listData.Count > 0)
             {
-                foreach (var item in ((JObject)listData.First()).OrderBy(x => x.Key))
+                foreach (var item in ((JObject)listData.First()).Properties().OrderBy(x => x.Name))
                 {
-                    returnObject.Columns.Add(new DataColumn(item.Key));
+                    returnObject.Columns.Add(new DataColumn(item.Name));
                 }
                 foreach (var kayit in listData)
                 {
@@ -117,9 +117,22 @@ namespace JalvoRio.Classes
             return (T)JsonConvert.DeserializeObject(json, type, oConverter.Settings);
         }
 
-        public static string JsonaCevir<T>(T t) where T : class
+        public static string JsonaCevir<T>(this T t) where T : class
         {
             return JsonConvert.SerializeObject(t, Newtonsoft.Json.Formatting.Indented, oConverter.Settings_C);
+        }
+
+        /// <summary>
+        /// Shows the title, the service's ErrorMessage and its ErrorCodeDescription.
+        /// </summary>
+        public static void ErrorMessage<T>(this RalvaroResponse<T> response, string msg)
+        {
+            MessageBox.Show(msg + "\n" + response?.ErrorMessage + "\nHata Türü:" + response?.ErrorCodeDescription);
+        }
+
+        public static void ErrorMessage(this Exception ex, string msg = "Hata ile karşılaşıldı.")
+        {
+            MessageBox.Show(ex.Message, msg, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>

@@ -1,8 +1,5 @@
 using JalvoRio.Entities;
 using Ralvaro.Repository.DTOS;
-using JalvoRio.Test.Helpers;
-using JalvoRio.Test.Models;
-using JalvoRio.Test.Responses;
 using RestSharp;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Forms;

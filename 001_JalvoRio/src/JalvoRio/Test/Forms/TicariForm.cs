@@ -1,5 +1,3 @@
-using Ralvaro.Client;
-using Ralvaro.Client.Models;
 using Ralvaro.Repository.DTOS;
 using System.Windows.Forms;
 

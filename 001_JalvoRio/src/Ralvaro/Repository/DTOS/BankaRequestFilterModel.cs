@@ -60,4 +60,15 @@ namespace Ralvaro.Repository.DTOS
 
         public int krediSiraNo { get; set; }
     }
+
+    public class bankaKrediKartBaglantilari
+    {
+        public TIC_BANKA_KREDIKART_TURLERI? krediKartTipi { get; set; }
+
+        public int krediKartisiraNo { get; set; }
+
+        public TIC_BANKA_VADEGUN_TIPLERI? vadeGunTipi { get; set; }
+
+        public int vadeGunu { get; set; }
+    }
 }

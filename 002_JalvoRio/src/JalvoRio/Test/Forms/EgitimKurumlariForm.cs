@@ -3,7 +3,6 @@ using JalvoRio.Entities;
 using Ralvaro.Repository.DTOS;
 using JalvoRio.Classes;
 using JalvoRio.Test.Classes;
-using JalvoRio.Test.Models;
 using RestSharp;
 using System;
 using System.Collections.Generic;

@@ -1,11 +1,17 @@
 namespace Ralvaro.Entities.Enums
 {
+    /// <summary>
+    /// Implicit values: Kiz is 0, Erkek is 1; reordering changes them.
+    /// </summary>
     public enum TIC_EGITIM_CINSIYET
     {
         Kiz = 0,
         Erkek = 1,
     }
 
+    /// <summary>
+    /// Values start at 1, so a default 0 matches no member.
+    /// </summary>
     public enum TIC_EGITIM_FATURAKIME
     {
         Ogrenci = 1,
@@ -20,6 +26,9 @@ namespace Ralvaro.Entities.Enums
     {
         Anne = 0,
         Baba = 1,
+        /// <summary>
+        /// Anne is 0 and Baba is 1; 3 leaves value 2 without a member.
+        /// </summary>
         DigerYakin = 3,
     }
 }

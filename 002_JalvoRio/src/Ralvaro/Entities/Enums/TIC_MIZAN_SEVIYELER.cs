@@ -5,6 +5,9 @@ namespace Ralvaro.Entities.Enums
     /// </summary>
     public enum TIC_MIZAN_SEVIYELER
     {
+        /// <summary>
+        /// Zero, and so the default value, is TumSeviyeler; BilancoKebir is 5.
+        /// </summary>
         TumSeviyeler = 0,
         Kebir = 1,
         KebirGrup = 2,

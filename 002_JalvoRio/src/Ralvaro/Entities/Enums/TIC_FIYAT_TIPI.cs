@@ -1,0 +1,6 @@
+namespace Ralvaro.Entities.Enums
+{
+    public enum TIC_FIYAT_TIPI
+    {
+    }
+}
