@@ -59,6 +59,7 @@ namespace JalvoRio.Classes
                 LogEditor.Invoke(new Action(() =>
                 {
                     LogEditor.Text += $"-------------{ActionUrl}-------------| {DateTime.Now} |" + Environment.NewLine;
+                    LogEditor.Text += Common.Json_Guzellestir(Response.Content);
                     LogEditor.Text += Environment.NewLine + $"-------------{ActionUrl}-------------| {DateTime.Now} |" + Environment.NewLine;
                 }));
             }

@@ -15,9 +15,9 @@ namespace JalvoRio.Test
         {
             this.InitializeComponent();
             // InitializeComponent must run first because the client takes the log box and the URL
-            // box's text. The URL box's TextChanged handler also relies on Static.Client already
+            // box's text. The URL box's TextChanged handler also relies on RalvaroBox.Client already
             // existing.
-            Static.Client = new RalvaroRestClient(this.RichLogger, this.txt_apiurl.Text);
+            RalvaroBox.Client = new RalvaroRestClient(this.RichLogger, this.txt_apiurl.Text);
             // The operations tab stays disabled until FirmaSec succeeds. While it is disabled,
             // tabControl1_SelectedIndexChanged sends the user back to the login tab.
             this.tab_Islemler.Enabled = false;
@@ -27,7 +27,7 @@ namespace JalvoRio.Test
         {
             // A stored token means the user is already logged in, so no request is sent and the
             // caller sees success again.
-            if (Static.UserToken != null)
+            if (RalvaroBox.UserToken != null)
             {
                 return true;
             }
@@ -42,7 +42,7 @@ namespace JalvoRio.Test
             request.AddQueryParameter("ApiKey", this.txt_ApiKey.Text);
             request.AddQueryParameter("Connection", this.txt_ConnectionString.Text);
 
-            var result = Static.Client.Execute<RalvaroResponse<User>>("Auth/Login", request);
+            var result = RalvaroBox.Client.Execute<RalvaroResponse<User>>("Auth/Login", request);
 
             if (result != null)
             {
@@ -58,8 +58,8 @@ namespace JalvoRio.Test
 
                 // The token goes onto the client before it is stored. Setting UserToken to
                 // non-null is what makes later Login calls short-circuit.
-                Static.Client.AddAuth(result.Data.Token);
-                Static.UserToken = result.Data;
+                RalvaroBox.Client.AddAuth(result.Data.Token);
+                RalvaroBox.UserToken = result.Data;
 
                 this.btnGiris.Enabled = false;
                 this.txt_ApiKey.Enabled = false;
@@ -75,16 +75,16 @@ namespace JalvoRio.Test
 
         public void Logout()
         {
-            // Static.UserToken must be non-null here. btnLogout is enabled only after a successful
+            // RalvaroBox.UserToken must be non-null here. btnLogout is enabled only after a successful
             // login sets it.
-            if (!string.IsNullOrEmpty(Static.UserToken.Token))
+            if (!string.IsNullOrEmpty(RalvaroBox.UserToken.Token))
             {
                 this.txt_FirmaListesi.Text = "Bekleyiniz.";
                 Application.DoEvents();
 
                 var request = new RestRequest(Method.GET);
 
-                var result = Static.Client.Execute("Auth/Logout", request);
+                var result = RalvaroBox.Client.Execute("Auth/Logout", request);
 
                 if (result != null)
                 {
@@ -94,8 +94,8 @@ namespace JalvoRio.Test
 
                     // Both the client auth and the stored token are cleared, so the next Login
                     // sends a fresh request instead of returning early.
-                    Static.Client.ClearAuth();
-                    Static.UserToken = null;
+                    RalvaroBox.Client.ClearAuth();
+                    RalvaroBox.UserToken = null;
                     this.btnGiris.Enabled = true;
                     this.txt_ApiKey.Enabled = true;
                     this.txt_ConnectionString.Enabled = true;
@@ -128,7 +128,7 @@ namespace JalvoRio.Test
             {
                 // The group box that calls this only becomes visible after login. If UserToken is
                 // null, the exception lands in the catch below and is shown as a message.
-                if (!string.IsNullOrEmpty(Static.UserToken.Token))
+                if (!string.IsNullOrEmpty(RalvaroBox.UserToken.Token))
                 {
                     // The grid is emptied before the call so an earlier company list does not stay
                     // visible if this request fails.
@@ -143,7 +143,7 @@ namespace JalvoRio.Test
                     // The year is sent exactly as typed, and the designer default is "2020".
                     request.AddQueryParameter("CompanyDatabaseYear", this.txt_FirmaListesiYili.Text);
 
-                    var result = Static.Client.Execute<RalvaroResponse<System.Collections.Generic.List<ORT_FIRMATANIM>>>("Auth/GetCompanyCodes", request);
+                    var result = RalvaroBox.Client.Execute<RalvaroResponse<System.Collections.Generic.List<ORT_FIRMATANIM>>>("Auth/GetCompanyCodes", request);
                     
                     if (!string.IsNullOrEmpty(result?.ErrorMessage))
                     {
@@ -181,7 +181,7 @@ namespace JalvoRio.Test
             {
                 // This has the same UserToken precondition as the company list, and a null token
                 // is reported by the catch.
-                if (!string.IsNullOrEmpty(Static.UserToken.Token))
+                if (!string.IsNullOrEmpty(RalvaroBox.UserToken.Token))
                 {
                     this.txt_FirmaListesi.Text = "Bekleyiniz.";
                     Application.DoEvents();
@@ -190,7 +190,7 @@ namespace JalvoRio.Test
 
                     request.AddQueryParameter("VeritabaniKodu", this.txt_RalvaroFirmaKodu.Text);
 
-                    var result = Static.Client.Execute<RalvaroResponse<User>>("Auth/SetCompanyCode", request);
+                    var result = RalvaroBox.Client.Execute<RalvaroResponse<User>>("Auth/SetCompanyCode", request);
 
                     if (result != null)
                     {
@@ -203,8 +203,8 @@ namespace JalvoRio.Test
 
                         // SetCompanyCode returns a new token that replaces the login token. Later
                         // requests must carry it, as the message below tells the user.
-                        Static.Client.AddAuth(result.Data.Token);
-                        Static.UserToken = result.Data;
+                        RalvaroBox.Client.AddAuth(result.Data.Token);
+                        RalvaroBox.UserToken = result.Data;
                         
                         // The operations tab is unlocked only once a company is selected.
                         this.tab_Islemler.Enabled = true;
@@ -231,7 +231,7 @@ namespace JalvoRio.Test
         {
             // Every keystroke re-points the shared client, so a URL that is only partly typed is
             // used until editing finishes.
-            Static.Client.SetUrl(this.txt_apiurl.Text);
+            RalvaroBox.Client.SetUrl(this.txt_apiurl.Text);
         }
 
         private void dataGridViewFirmaListesi_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -306,7 +306,7 @@ namespace JalvoRio.Test
 
                 request.AddQueryParameter("Data", this.txt_ConnectionString.Text);
 
-                var result = Static.Client.Execute<RalvaroResponse<string>>("Tools/GetProtectString", request);
+                var result = RalvaroBox.Client.Execute<RalvaroResponse<string>>("Tools/GetProtectString", request);
 
                 if (!string.IsNullOrEmpty(result?.ErrorMessage))
                 {

@@ -20,7 +20,7 @@ namespace JalvoRio.Test.Classes
         public static List<T> GrupDoldur<T>() where T : JalvoRio.Entities.GRP_BASE
         {
             RestRequest request = new RestRequest(Method.GET);
-            RalvaroResponse<List<T>> response = Static.Client.Execute<RalvaroResponse<List<T>>>("GRP/Reports/GetGroup", request);
+            RalvaroResponse<List<T>> response = RalvaroBox.Client.Execute<RalvaroResponse<List<T>>>("GRP/Reports/GetGroup", request);
             if (!string.IsNullOrEmpty(response?.ErrorMessage))
             {
                 if (!string.IsNullOrEmpty(response?.ErrorMessage))
@@ -43,7 +43,7 @@ namespace JalvoRio.Test.Classes
         public static Gruplar GruplariGetir()
         {
             RestRequest request = new RestRequest(Method.GET);
-            RalvaroResponse<Gruplar> response = Static.Client.Execute<RalvaroResponse<Gruplar>>("GRP/Reports/GetAllGroups", request);
+            RalvaroResponse<Gruplar> response = RalvaroBox.Client.Execute<RalvaroResponse<Gruplar>>("GRP/Reports/GetAllGroups", request);
             if (!string.IsNullOrEmpty(response?.ErrorMessage))
             {
 

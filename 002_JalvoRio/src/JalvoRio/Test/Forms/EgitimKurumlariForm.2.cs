@@ -19,7 +19,7 @@ namespace JalvoRio.Test.Forms
                 try
                 {
                     // Without a token nothing runs and the grid keeps its old contents.
-                    if (!string.IsNullOrEmpty(Static.UserToken?.Token))
+                    if (!string.IsNullOrEmpty(RalvaroBox.UserToken?.Token))
                     {
                         dataGridViewStudents.DataSource = null;
                         richPersonelLog.Text = "Bekleyiniz...";
@@ -38,7 +38,7 @@ namespace JalvoRio.Test.Forms
                             addr = "ERP/EDU/GetStudentWithCode";
                         }
 
-                        var response = Static.Client.Execute<RalvaroResponse<List<egitimKurumOgrenci>>>(addr, request);
+                        var response = RalvaroBox.Client.Execute<RalvaroResponse<List<egitimKurumOgrenci>>>(addr, request);
                         if (response != null)
                         {
                             // The raw response is logged before the error check, so failed calls

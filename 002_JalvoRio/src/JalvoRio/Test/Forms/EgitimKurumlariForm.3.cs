@@ -15,7 +15,7 @@ namespace JalvoRio.Test.Forms
         {
             try
             {
-                if (!string.IsNullOrEmpty(Classes.Static.UserToken?.Token))
+                if (!string.IsNullOrEmpty(Classes.RalvaroBox.UserToken?.Token))
                 {
                     dataGridViewStudents.DataSource = null;
                     richPersonelLog.Text = "Bekleyiniz...";
@@ -52,7 +52,7 @@ namespace JalvoRio.Test.Forms
                     }
 
                     //API isteği yapılır...
-                    var contentResult = Classes.Static.Client.Execute<JalvoRio.Classes.RalvaroResponse<List<egitimKurumOgrenci>>>(url, request);
+                    var contentResult = Classes.RalvaroBox.Client.Execute<JalvoRio.Classes.RalvaroResponse<List<egitimKurumOgrenci>>>(url, request);
                     if (contentResult != null)
                     {
                         // The raw reply is logged before the error check, so failed replies are

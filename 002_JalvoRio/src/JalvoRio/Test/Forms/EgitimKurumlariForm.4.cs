@@ -240,9 +240,9 @@ namespace JalvoRio.Test.Forms
 
             // Nothing is sent without a token. The grid stays empty and the log keeps the wait
             // text.
-            if (!string.IsNullOrEmpty(Static.UserToken?.Token))
+            if (!string.IsNullOrEmpty(RalvaroBox.UserToken?.Token))
             {
-                var response = Static.Client.Execute<RalvaroResponse<List<egitimKurumOgrenci>>>(endpoint, request); //Liste
+                var response = RalvaroBox.Client.Execute<RalvaroResponse<List<egitimKurumOgrenci>>>(endpoint, request); //Liste
                 if (response != null)
                 {
                     // The whole response is logged before the error check, so failed calls are
@@ -289,9 +289,9 @@ namespace JalvoRio.Test.Forms
             request.AddQueryParameter("findString", txt_AramaAlani.Text);
             request.AddJsonBody(R);
 
-            if (!string.IsNullOrEmpty(Static.UserToken?.Token))
+            if (!string.IsNullOrEmpty(RalvaroBox.UserToken?.Token))
             {
-                var response = Static.Client.Execute<RalvaroResponse<string>>(endpoint, request);
+                var response = RalvaroBox.Client.Execute<RalvaroResponse<string>>(endpoint, request);
                 if (response != null)
                 {
                     richPersonelLog.Text = Common.JsonaCevir(response);
@@ -380,9 +380,9 @@ namespace JalvoRio.Test.Forms
                 request.AddQueryParameter("endDate", txt_HesapEkstresi_Bitis.Text);
             }
            
-            if (!string.IsNullOrEmpty(Static.UserToken?.Token))
+            if (!string.IsNullOrEmpty(RalvaroBox.UserToken?.Token))
             {
-                var response = Static.Client.Execute<RalvaroResponse<List<CariEkstre>>>(endpoint, request); //Liste
+                var response = RalvaroBox.Client.Execute<RalvaroResponse<List<CariEkstre>>>(endpoint, request); //Liste
                 if (response != null)
                 {
                     richPersonelLog.Text = Common.JsonaCevir(response);

@@ -42,9 +42,9 @@ namespace JalvoRio.Test.Forms
 
             // Without a token, no request is sent. The grid stays empty and the log keeps the
             // waiting text.
-            if (!string.IsNullOrEmpty(Classes.Static.UserToken?.Token))
+            if (!string.IsNullOrEmpty(Classes.RalvaroBox.UserToken?.Token))
             {
-                var restResponse = Classes.Static.Client.Execute<RalvaroResponse<List<egitimKurumOgrenciTaksitOzeti>>>(url, request);
+                var restResponse = Classes.RalvaroBox.Client.Execute<RalvaroResponse<List<egitimKurumOgrenciTaksitOzeti>>>(url, request);
 
                 if (restResponse != null)
                 {
@@ -119,9 +119,9 @@ namespace JalvoRio.Test.Forms
             dataGridViewStudents.Columns.Clear();
 
 
-            if (!string.IsNullOrEmpty(Classes.Static.UserToken?.Token))
+            if (!string.IsNullOrEmpty(Classes.RalvaroBox.UserToken?.Token))
             {
-                var restResponse = Classes.Static.Client.Execute<RalvaroResponse<List<egitimKurumOgrenciTaksitDetay>>>(url, request);
+                var restResponse = Classes.RalvaroBox.Client.Execute<RalvaroResponse<List<egitimKurumOgrenciTaksitDetay>>>(url, request);
 
                 if (restResponse != null)
                 {

@@ -322,11 +322,11 @@ namespace JalvoRio.Test.Forms
             {
                 // Without a token no request is sent, and the method falls through to the final
                 // null without any message.
-                if (!string.IsNullOrEmpty(Static.UserToken?.Token))
+                if (!string.IsNullOrEmpty(RalvaroBox.UserToken?.Token))
                 {
                     RestRequest request = new RestRequest(Method.GET);
                     var url = $"ERP/BUSINESS/GetAllDiscountGroups";
-                    var resp = Static.Client.Execute<RalvaroResponse<List<STK_INDIRIMBASLIK>>>(url, request);
+                    var resp = RalvaroBox.Client.Execute<RalvaroResponse<List<STK_INDIRIMBASLIK>>>(url, request);
                     // A reported error is shown with its description, and null is returned so the
                     // discount boxes stay unbound.
                     if (!string.IsNullOrEmpty(resp?.ErrorMessage))
@@ -357,11 +357,11 @@ namespace JalvoRio.Test.Forms
         {
             try
             {
-                if (!string.IsNullOrEmpty(Static.UserToken?.Token))
+                if (!string.IsNullOrEmpty(RalvaroBox.UserToken?.Token))
                 {
                     RestRequest request = new RestRequest(Method.GET);
                     var url = $"ERP/BUSINESS/GetAllTaxOffices";
-                    var resp = Static.Client.Execute<RalvaroResponse<List<GNL_VERGIDAIRE>>>(url, request);
+                    var resp = RalvaroBox.Client.Execute<RalvaroResponse<List<GNL_VERGIDAIRE>>>(url, request);
                     if (!string.IsNullOrEmpty(resp?.ErrorMessage))
                     {
                         MessageBox.Show("Vergi Dairelerini çağırma hatası.\n" + resp.ErrorMessage + "\nHata Türü:" + resp.ErrorCodeDescription);

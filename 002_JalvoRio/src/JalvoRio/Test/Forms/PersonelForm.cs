@@ -485,7 +485,7 @@ namespace JalvoRio.Test.Forms
         {
             try
             {
-                if (!string.IsNullOrEmpty(Static.UserToken?.Token))
+                if (!string.IsNullOrEmpty(RalvaroBox.UserToken?.Token))
                 {
                     var request = new RestRequest(Method.POST);
                     request.AddHeader("Content-type", "application/json");
@@ -502,7 +502,7 @@ namespace JalvoRio.Test.Forms
                     };
                     request.AddJsonBody(Common.JsonaCevir(permitParams));
 
-                    var getPersonel = Static.Client.Execute<RalvaroResponse<IzinList>>("HRM/Operations/Permits/AddPermit", request);
+                    var getPersonel = RalvaroBox.Client.Execute<RalvaroResponse<IzinList>>("HRM/Operations/Permits/AddPermit", request);
                     // A null response stops here, before anything below reads its fields.
                     if (getPersonel == null)
                         throw new Exception("Request sorunu");
@@ -556,7 +556,7 @@ namespace JalvoRio.Test.Forms
         {
             try
             {
-                if (!string.IsNullOrEmpty(Static.UserToken?.Token))
+                if (!string.IsNullOrEmpty(RalvaroBox.UserToken?.Token))
                 {
                     var request = new RestRequest(Method.GET);
                     string url = "HRM/Reports/GetAllEmployees";
@@ -570,7 +570,7 @@ namespace JalvoRio.Test.Forms
                         request.AddQueryParameter("Mail", EPosta);
                         url = "HRM/Reports/GetEmployeeWithMail";
                     }
-                    var getPersonel = Static.Client.Execute<RalvaroResponse<List<JalvoRio.Models.Personel>>>(url, request);
+                    var getPersonel = RalvaroBox.Client.Execute<RalvaroResponse<List<JalvoRio.Models.Personel>>>(url, request);
                     if (!string.IsNullOrEmpty(getPersonel?.ErrorMessage))
                         throw new Exception($"Personel çağırılamadı.\n{getPersonel.ErrorMessage}");
 
