@@ -26,9 +26,10 @@ namespace JalvoRio.Tests
         protected readonly List<string> Messages = new List<string>();
         /// <summary>The button label a MessageBox is answered with.</summary>
         protected string Answer = "Yes";
-        /// <summary>Windows shown with ShowDialog that the next tick closes, by type name.</summary>
+        /// <summary>Windows of type CloseDialogsOf shown with ShowDialog: the next tick runs WhileOpen on them, then closes them.</summary>
         protected readonly List<Form> ClosedDialogs = new List<Form>();
         protected string CloseDialogsOf;
+        protected Action<Form> WhileOpen;
         readonly System.Windows.Forms.Timer timer;
         readonly HashSet<Form> seen = new HashSet<Form>();
 
@@ -57,10 +58,11 @@ namespace JalvoRio.Tests
                     var buttons = All(form).OfType<Button>().ToList();
                     (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == Answer) ?? buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "OK") ?? buttons.First()).PerformClick();
                 }
-                else if (CloseDialogsOf != null && form.GetType().Name == CloseDialogsOf && form.Modal)
+                else if (form.GetType().Name == CloseDialogsOf && form.Modal && !ClosedDialogs.Contains(form))
                 {
                     ClosedDialogs.Add(form);
-                    form.Close();
+                    // Run outside this tick, so that the timer answers the boxes WhileOpen brings up.
+                    form.BeginInvoke(new Action(() => { WhileOpen?.Invoke(form); form.Close(); }));
                 }
             }
         }
@@ -71,6 +73,14 @@ namespace JalvoRio.Tests
             (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
 
         protected static void Click(object form, string button) => Get<Button>(form, button).PerformClick();
+
+        /// <summary>Brings the tab page forward, as a click on its tab does: hidden buttons don't click.</summary>
+        protected static void Open(object form, string page)
+        {
+            var tab = Get<TabPage>(form, page);
+            for (Control c = tab; c.Parent != null; c = c.Parent)
+                if (c is TabPage p) ((TabControl)p.Parent).SelectedTab = p;
+        }
 
         protected static void Type(object form, string box, string text) => Get<Control>(form, box).Text = text;
 

@@ -282,6 +282,9 @@ namespace JalvoRio.Test.Forms
             _model.CARIADRES.adres1 = txt_Cari_adres_1.Text;
             _model.CARIADRES.adres2 = txt_Cari_adres_2.Text;
             _model.CARIADRES.binano = txt_Cari_adres_binano.Text;
+            _model.CARIADRES.semt = txt_Cari_Semt.Text;
+            _model.CARIADRES.binaadi = txt_Cari_adres_Binaadi.Text;
+            _model.CARIADRES.kapino = txt_Cari_adres_kapiNo.Text;
             _model.CARIADRES.ilce = txt_Cari_adres_ilce.Text;
             _model.CARIADRES.il = txt_Cari_adres_il.Text;
 

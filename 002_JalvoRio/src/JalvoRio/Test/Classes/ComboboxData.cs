@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System;
+using System.Linq;
 
 namespace JalvoRio.Test.Classes
 {
@@ -20,7 +21,10 @@ namespace JalvoRio.Test.Classes
             // BindingSource enumerates the dictionary as KeyValuePair items. That is why the
             // display and value members below are the literal property names Key and Value. Items
             // appear in key order, not in value order.
-            Combobox.DataSource = new BindingSource(Data, null);
+            // The items are copied into a List of their own type first: Mono's BindingSource
+            // resets the enumerator it is given, which a LINQ sequence such as OrderBy can't do.
+            var itemType = Data.GetType().GetInterfaces().First(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>)).GetGenericArguments()[0];
+            Combobox.DataSource = new BindingSource(Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType), Data), null);
             Combobox.DisplayMember = "Key";
             Combobox.ValueMember = "Value";
             // This must come after binding, because the list is empty before it. The index counts
