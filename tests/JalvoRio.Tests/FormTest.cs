@@ -72,13 +72,16 @@ namespace JalvoRio.Tests
         protected static T Get<T>(object form, string name) where T : class =>
             (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
 
-        protected static void Click(object form, string button) => Get<Button>(form, button).PerformClick();
-
-        /// <summary>Brings the tab page forward, as a click on its tab does: hidden buttons don't click.</summary>
-        protected static void Open(object form, string page)
+        protected static void Click(object form, string button)
         {
-            var tab = Get<TabPage>(form, page);
-            for (Control c = tab; c.Parent != null; c = c.Parent)
+            Open(Get<Button>(form, button));
+            Get<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>Brings the control's tab pages forward, as a user does before clicking on them.</summary>
+        protected static void Open(Control control)
+        {
+            for (var c = control; c.Parent != null; c = c.Parent)
                 if (c is TabPage p) ((TabControl)p.Parent).SelectedTab = p;
         }
 

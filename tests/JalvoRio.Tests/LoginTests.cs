@@ -129,7 +129,6 @@ namespace JalvoRio.Tests
         {
             var window = SignIn(Window(kind));
             var token = RalvaroBox.UserToken.Token;
-            Open(window, "tabPage1");
             Click(window, "btnLogout");
             Assert.Contains("Oturum kapatıldı.", string.Join("\n", Messages));
             Assert.Null(RalvaroBox.UserToken);

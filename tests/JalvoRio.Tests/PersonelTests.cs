@@ -45,7 +45,6 @@ namespace JalvoRio.Tests
         [Fact]
         public void ALeaveIsStoredOnlyWithAWorkTypeAndDatesThatFit()
         {
-            Open(form, "tabPage3");
             Click(form, "btnAddPermit");
             Assert.Contains("Çalışma tipi seçilmedi", string.Join("\n", Messages));
             Assert.Empty(Rows(form, "dataGridViewPersonel"));

@@ -1,0 +1,33 @@
+using JalvoRio.Test;
+using JalvoRio.Test.Forms;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace JalvoRio.Tests
+{
+    /// <summary>TicariForm after sign-in and company choice on the LOGINFORM that Program gives it.</summary>
+    public abstract class TicariTest : FormTest
+    {
+        protected readonly TicariForm Form = new TicariForm();
+
+        protected TicariTest()
+        {
+            SignIn(new LOGINFORM(Form));
+            Form.Show();
+        }
+
+        protected List<Dictionary<string, object>> Grid => Rows(Form, "dataGridViewCodes");
+
+        protected string Reply => Get<RichTextBox>(Form, "rtxx_Sonuc").Text;
+
+        protected string Shown => string.Join("\n", Messages);
+
+        /// <summary>Selects the item whose text starts with the label.</summary>
+        protected void Pick(string combo, string label)
+        {
+            var box = Get<ComboBox>(Form, combo);
+            box.SelectedIndex = Enumerable.Range(0, box.Items.Count).First(i => box.GetItemText(box.Items[i]).StartsWith(label));
+        }
+    }
+}
