@@ -20,6 +20,9 @@ namespace RalvaroApi
         string TaxOffice(JToken kod) => (string)Table("TaxOffices").FirstOrDefault(t => (int)t["dairekod"] == (int?)kod)?["daireadi"];
         static string Pin(JToken pin) => (int?)pin == -1 ? "EX" : (int?)pin == 0 ? "OK" : (string)pin;
 
+        /// <summary>The chart of accounts in code order.</summary>
+        IEnumerable<JObject> Accounts() => Table("Accounts").Cast<JObject>().OrderBy(a => (string)a["plankod"], StringComparer.Ordinal);
+
         JObject Account(string code) => (JObject)Table("Accounts").FirstOrDefault(a => (string)a["plankod"] == code);
 
         /// <summary>Finds an account by kind of code: 1 account code, 2 TCKN/VKN, 3 student no, 4 RalvaroUQ.</summary>
@@ -70,12 +73,12 @@ namespace RalvaroApi
             routes["GRP/Reports/GetGroup"] = c => throw new ApiException("Grup adı verilmedi.");
             routes["ERP/BUSINESS/GetAllTaxOffices"] = c => Table("TaxOffices");
             routes["ERP/BUSINESS/GetAllDiscountGroups"] = c => Table("DiscountGroups");
-            routes["ERP/Accounting/GetAllAccountingCodeList"] = c => Page(Table("Accounts").Cast<JObject>(), c.Q("PageNo")).Select(CariKart).ToList();
+            routes["ERP/Accounting/GetAllAccountingCodeList"] = c => Page(Accounts(), c.Q("PageNo")).Select(CariKart).ToList();
             routes["ERP/Accounting/GetWithCode"] = c => Table("Accounts").Cast<JObject>().Where(a => (string)a["plankod"] == c.Q("Code")).Select(CariKart).ToList();
             routes["ERP/Accounting/ListAccountingCodesWithFilters"] = c =>
             {
                 var f = c.Json();
-                IEnumerable<JObject> rows = Table("Accounts").Cast<JObject>();
+                var rows = Accounts();
                 foreach (var p in f.Properties().Where(p => p.Name.StartsWith("grp") && !p.Name.EndsWith("Bitis")))
                 {
                     var start = (int)p.Value; var end = (int?)f[p.Name + "Bitis"] ?? start;
@@ -125,7 +128,6 @@ namespace RalvaroApi
             return a;
         }
 
-        void AddBankRoutes() { }
         void AddReceiptRoutes() { }
         void AddDocumentRoutes() { }
         void AddStockRoutes() { }

@@ -41,8 +41,8 @@ namespace JalvoRio.Tests
             Assert.Equal("100", Grid[0]["hesapKodu"]);
             Type(Form, "txt_GetAllAccountingCodeList_pageNo", "2");
             Click(Form, "btnGetAllAccountingCodeList");
-            Assert.Equal("120 2", Grid[0]["hesapKodu"]);
-            Assert.Contains("\"hesapKodu\": \"120 2\"", Reply);
+            Assert.Equal("120 1 00002", Grid[0]["hesapKodu"]);
+            Assert.Contains("\"hesapKodu\": \"120 1 00002\"", Reply);
         }
 
         [Fact]

@@ -41,6 +41,7 @@ namespace JalvoRio.Test.Forms
                 filterModel.mevduatTipi = (TIC_BANKA_MEVDUAT_CINSLERI)(short)((System.Collections.Generic.KeyValuePair<string, int>)cb_Banka_Filtre_MevduatTipi.SelectedItem).Value;
 
             }
+            filterModel.bankaHesapKodu = txt_Banka_Filtre_HesapKodu.Text;
             // The body is serialized only after every filter above has been applied.
             restRequest.AddJsonBody(filterModel);
             FillBankData(url, restRequest, "Banka Hesapları listelenemedi.");
