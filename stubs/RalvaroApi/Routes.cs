@@ -128,9 +128,7 @@ namespace RalvaroApi
             return a;
         }
 
-        void AddReceiptRoutes() { }
         void AddDocumentRoutes() { }
         void AddStockRoutes() { }
-        void AddSchoolRoutes() { }
     }
 }

@@ -76,7 +76,7 @@ namespace JalvoRio.Tests
             Click(Form, "btnListAccountingCodesWithFilters");
             Assert.Equal(new[] { "120 1 00001", "120 1 00002" }, Grid.Select(r => r["hesapKodu"]));
 
-            Get<ComboBox>(Form, "cb_Grup01").SelectedIndex = -1;
+            Unpick("cb_Grup01");
             Pick("cb_Filtre_Hesap_Turleri", "Grup");
             Type(Form, "txt_HesapKoduBas", "100");
             Type(Form, "txt_HesapKoduBit", "120");

@@ -29,5 +29,12 @@ namespace JalvoRio.Tests
             var box = Get<ComboBox>(Form, combo);
             box.SelectedIndex = Enumerable.Range(0, box.Items.Count).First(i => box.GetItemText(box.Items[i]).StartsWith(label));
         }
+
+        /// <summary>Clears the selection; a bound box takes -1 only the second time.</summary>
+        protected void Unpick(string combo)
+        {
+            Get<ComboBox>(Form, combo).SelectedIndex = -1;
+            Get<ComboBox>(Form, combo).SelectedIndex = -1;
+        }
     }
 }

@@ -484,7 +484,7 @@ namespace JalvoRio.Test.Forms
                     }
                     dataGridViewCodes.Columns.Clear();
                     dataGridViewCodes.AutoGenerateColumns = true;
-                    dataGridViewCodes.DataSource = response?.Data;
+                    dataGridViewCodes.DataSource = Common.GetDataTableFromDynamicObject(response?.Data);
                 }
             }
         }
