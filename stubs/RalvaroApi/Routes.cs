@@ -128,7 +128,6 @@ namespace RalvaroApi
             return a;
         }
 
-        void AddDocumentRoutes() { }
         void AddStockRoutes() { }
     }
 }
