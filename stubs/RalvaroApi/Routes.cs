@@ -127,7 +127,5 @@ namespace RalvaroApi
             }
             return a;
         }
-
-        void AddStockRoutes() { }
     }
 }

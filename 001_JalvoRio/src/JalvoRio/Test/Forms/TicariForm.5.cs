@@ -383,8 +383,8 @@ namespace JalvoRio.Test.Forms
                     RestRequest Request = new RestRequest(Method.GET);
                     string ReqAdres = $"ERP/Stock/GetAll";
                     // The page number is sent as raw text, without being parsed locally.
-                    if (!string.IsNullOrWhiteSpace(txt_StoklarListesi_pageNo.Text))
-                        Request.AddQueryParameter("PageNo", txt_StoklarListesi_pageNo.Text);
+                    if (!string.IsNullOrWhiteSpace(txt_StockGetAll_pageNo.Text))
+                        Request.AddQueryParameter("PageNo", txt_StockGetAll_pageNo.Text);
                     // The parameter is added only when checked. Unchecked means it is left out
                     // rather than sent as False.
                     if (check_StockGetAll_onlyPriceDefined.Checked)
@@ -500,9 +500,9 @@ namespace JalvoRio.Test.Forms
                         paramFilter.IDlist =txt_StoklarListesi_StokKodIDleri.Text.Split(',').Select(s => Convert.ToInt32(s)).ToArray();
                     if (!string.IsNullOrWhiteSpace(txt_StoklarListesi_StokKodlari.Text))
                         paramFilter.stokKoduList = txt_StoklarListesi_StokKodlari.Text.Split(',').ToArray() ;
-                    if (!string.IsNullOrWhiteSpace(txt_Doc_Rows_pageNo.Text)) paramFilter.PageNo = Convert.ToInt32(txt_Doc_Rows_pageNo.Text);
+                    if (!string.IsNullOrWhiteSpace(txt_StoklarListesi_pageNo.Text)) paramFilter.PageNo = Convert.ToInt32(txt_StoklarListesi_pageNo.Text);
                     // Set only when checked, so unchecked leaves the model's default.
-                    if (check_StockGetAll_onlyPriceDefined.Checked) paramFilter.sadeceFiyatiolanlariListe = check_StockGetAll_onlyPriceDefined.Checked;
+                    if (txt_StoklarListesi_onlyDefinedPrices.Checked) paramFilter.sadeceFiyatiolanlariListe = txt_StoklarListesi_onlyDefinedPrices.Checked;
 
                     Request.AddJsonBody(paramFilter);
                     FillStockData(ReqAdres, Request,"Stok Filtrelemesi yapılamadı.");
