@@ -347,6 +347,12 @@ namespace JalvoRio.Test.Forms
             if (!string.IsNullOrWhiteSpace(txt_Duzelt_telNo.Text))
                 ogr.FATURAADRES.tel = txt_Duzelt_telNo.Text;
 
+            if (!string.IsNullOrWhiteSpace(txt_Duzelt_adres_ilce.Text))
+                ogr.FATURAADRES.ilce = txt_Duzelt_adres_ilce.Text;
+
+            if (!string.IsNullOrWhiteSpace(txt_Duzelt_adres_il.Text))
+                ogr.FATURAADRES.il = txt_Duzelt_adres_il.Text;
+
             if (cb_Duzelt_grpcari.SelectedItem != null)
                 ogr.FATURACARIKART.grpcari = Convert.ToInt32(((KeyValuePair<string, int>)cb_Duzelt_grpcari.SelectedItem).Value);
 

@@ -237,7 +237,7 @@ namespace JalvoRio.Test.Forms
                 // Hesap Ekstresi ComboBox Bilgileri
                 var Ekstre_Data = new SortedDictionary<string, int>();
                 // The dictionary sorts these by name using the current culture, not by value. The
-                // shown order is "RalvaroUQ", "Hesap Kodu", "Öğrenci No", "TC Kimlik/Vergi No".
+                // shown order is "Hesap Kodu", "Öğrenci No", "RalvaroUQ", "TC Kimlik/Vergi No".
                 Ekstre_Data.Add("Hesap Kodu", 1);
                 Ekstre_Data.Add("TC Kimlik/Vergi No", 2);
                 Ekstre_Data.Add("Öğrenci No", 3);
@@ -246,14 +246,14 @@ namespace JalvoRio.Test.Forms
                 this.Cb_Hesap_Ekstre_Arama_Turu.DataSource = new BindingSource(Ekstre_Data, null);
                 this.Cb_Hesap_Ekstre_Arama_Turu.DisplayMember = "Key";
                 this.Cb_Hesap_Ekstre_Arama_Turu.ValueMember = "Value";
-                // Because of the sort, index 0 is "RalvaroUQ" (value 4), not "Hesap Kodu".
+                // Because of the sort, index 0 is "Hesap Kodu" (value 1).
                 this.Cb_Hesap_Ekstre_Arama_Turu.SelectedIndex = 0;
 
                 this.Cb_Guncelleme_Cari_Arama_Turu.DataSource = new BindingSource(Ekstre_Data, null);
                 this.Cb_Guncelleme_Cari_Arama_Turu.DisplayMember = "Key";
                 this.Cb_Guncelleme_Cari_Arama_Turu.ValueMember = "Value";
-                // Index 2 is "Öğrenci No" (value 3) in the sorted order.
-                this.Cb_Guncelleme_Cari_Arama_Turu.SelectedIndex = 2;
+                // Index 1 is "Öğrenci No" (value 3) in the sorted order.
+                this.Cb_Guncelleme_Cari_Arama_Turu.SelectedIndex = 1;
 
 
                 var IndirimGruplari = IndirimGruplariYukle();
