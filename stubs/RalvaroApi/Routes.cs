@@ -70,7 +70,6 @@ namespace RalvaroApi
         void AddAccountRoutes()
         {
             routes["GRP/Reports/GetAllGroups"] = c => Db["Groups"];
-            routes["GRP/Reports/GetGroup"] = c => throw new ApiException("Grup adı verilmedi.");
             routes["ERP/BUSINESS/GetAllTaxOffices"] = c => Table("TaxOffices");
             routes["ERP/BUSINESS/GetAllDiscountGroups"] = c => Table("DiscountGroups");
             routes["ERP/Accounting/GetAllAccountingCodeList"] = c => Page(Accounts(), c.Q("PageNo")).Select(CariKart).ToList();

@@ -21,13 +21,7 @@ namespace JalvoRio.Tests
 
         List<Dictionary<string, object>> Grid => Rows(form, "dataGridViewStudents");
 
-        string Shown => string.Join("\n", Messages);
-
-        void Pick(string combo, string label)
-        {
-            var box = Get<ComboBox>(form, combo);
-            box.SelectedIndex = Enumerable.Range(0, box.Items.Count).First(i => box.GetItemText(box.Items[i]).StartsWith(label));
-        }
+        void Pick(string combo, string label) => Pick(form, combo, label);
 
         [Fact]
         public void LoadingFillsGroupsSearchTypesDiscountsAndTaxOffices()

@@ -85,6 +85,16 @@ namespace JalvoRio.Tests
                 if (c is TabPage p) ((TabControl)p.Parent).SelectedTab = p;
         }
 
+        /// <summary>Selects the item whose text starts with the label.</summary>
+        protected static void Pick(object form, string combo, string label)
+        {
+            var box = Get<ComboBox>(form, combo);
+            box.SelectedIndex = Enumerable.Range(0, box.Items.Count).First(i => box.GetItemText(box.Items[i]).StartsWith(label));
+        }
+
+        /// <summary>Every MessageBox text so far.</summary>
+        protected string Shown => string.Join("\n", Messages);
+
         protected static void Type(object form, string box, string text) => Get<Control>(form, box).Text = text;
 
         protected static List<Dictionary<string, object>> Rows(object form, string grid) =>

@@ -130,7 +130,7 @@ namespace JalvoRio.Tests
             var window = SignIn(Window(kind));
             var token = RalvaroBox.UserToken.Token;
             Click(window, "btnLogout");
-            Assert.Contains("Oturum kapatıldı.", string.Join("\n", Messages));
+            Assert.Contains("Oturum kapatıldı.", Shown);
             Assert.Null(RalvaroBox.UserToken);
             Assert.True(Get<Button>(window, "btnGiris").Enabled);
             Assert.False(Get<TabPage>(window, "tab_Islemler").Enabled);

@@ -46,17 +46,17 @@ namespace JalvoRio.Tests
         public void ALeaveIsStoredOnlyWithAWorkTypeAndDatesThatFit()
         {
             Click(form, "btnAddPermit");
-            Assert.Contains("Çalışma tipi seçilmedi", string.Join("\n", Messages));
+            Assert.Contains("Çalışma tipi seçilmedi", Shown);
             Assert.Empty(Rows(form, "dataGridViewPersonel"));
 
             Get<ComboBox>(form, "ComboBox_Permit_WorkType").SelectedIndex = 0;
             Type(form, "txt_Permit_EndDate", "2020-02-28");
             Click(form, "btnAddPermit");
-            Assert.Contains("İzin bitişi başlangıçtan önce olamaz.", string.Join("\n", Messages));
+            Assert.Contains("İzin bitişi başlangıçtan önce olamaz.", Shown);
 
             Type(form, "txt_Permit_EndDate", "2020-03-03");
             Click(form, "btnAddPermit");
-            Assert.Contains("İzin kaydedildi.", string.Join("\n", Messages));
+            Assert.Contains("İzin kaydedildi.", Shown);
             var row = Rows(form, "dataGridViewPersonel").Single();
             Assert.Equal("Yıllık İzin", row["calismatipiaciklama"]);
             Assert.Equal(3m, row["izingunu"]);

@@ -21,14 +21,7 @@ namespace JalvoRio.Tests
 
         protected string Reply => Get<RichTextBox>(Form, "rtxx_Sonuc").Text;
 
-        protected string Shown => string.Join("\n", Messages);
-
-        /// <summary>Selects the item whose text starts with the label.</summary>
-        protected void Pick(string combo, string label)
-        {
-            var box = Get<ComboBox>(Form, combo);
-            box.SelectedIndex = Enumerable.Range(0, box.Items.Count).First(i => box.GetItemText(box.Items[i]).StartsWith(label));
-        }
+        protected void Pick(string combo, string label) => Pick(Form, combo, label);
 
         /// <summary>Clears the selection; a bound box takes -1 only the second time.</summary>
         protected void Unpick(string combo)
