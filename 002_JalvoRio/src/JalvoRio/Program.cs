@@ -13,8 +13,6 @@ namespace JalvoRio
         [STAThread]
         static void Main(string[] args)
         {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             if (args.Length > 0 && args[0] == "Ticari")
                 Application.Run(new LOGINFORM(new TicariForm()));
             else
