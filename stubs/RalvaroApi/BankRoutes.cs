@@ -19,18 +19,6 @@ namespace RalvaroApi
             };
         }
 
-        JObject NewLinkAccount(string code, string name, int currency)
-        {
-            var a = new JObject
-            {
-                ["ID"] = Table("Accounts").Max(x => (int)x["ID"]) + 1, ["RalvaroUQ"] = Guid.NewGuid().ToString(), ["plankod"] = code, ["planadi"] = name, ["plantur"] = 6,
-                ["dovizcinsi"] = currency, ["pin"] = 0, ["kdvorani"] = null, ["grpcari"] = null, ["grpadres"] = null, ["vergidairekod"] = null, ["vergino"] = null,
-                ["tckimlikno"] = null, ["ogrencino"] = null, ["ICE_CARIADRES"] = null,
-            };
-            Table("Accounts").Add(a);
-            return a;
-        }
-
         void AddBankRoutes()
         {
             routes["ERP/Accounting/GetAllBanks"] = c => Table("Banks").Select(BankResponse).ToList();
@@ -57,11 +45,11 @@ namespace RalvaroApi
                 if (iban != "" && Table("Banks").Any(b => (string)b["ibanno"] == iban)) throw new ApiException("Bu IBAN ile kayıtlı banka hesabı var: " + iban);
                 var currency = (int?)m["paraCinsi"] ?? 0;
                 var no = (Table("Banks").Count + 1).ToString("00");
-                var account = NewLinkAccount("102 1 " + no, $"{bankName} {m["subeAdi"]} {m["hesapNo"]}", currency);
+                var account = AddAccountRow("102 1 " + no, $"{bankName} {m["subeAdi"]} {m["hesapNo"]}", 6, currency);
                 var links = new JArray();
                 void Link(string type, string kebir, string name)
                 {
-                    var linked = NewLinkAccount($"{kebir} 1 {no}{(links.Count + 1):00}", $"{bankName} {name}", currency);
+                    var linked = AddAccountRow($"{kebir} 1 {no}{(links.Count + 1):00}", $"{bankName} {name}", 6, currency);
                     links.Add(new JObject { ["ID102"] = Table("Banks").Sum(b => b["links"].Count()) + links.Count + 1, ["islemtipi"] = type, ["plankod"] = linked["plankod"] });
                 }
                 foreach (var p in m["posTanimlari"] ?? new JArray()) Link("POS", "108", "POS " + Enum.GetName(typeof(PosTuru), (int)p["posTipi"]));

@@ -93,20 +93,35 @@ namespace RalvaroApi
             routes["ERP/Accounting/UpdateCustomer"] = c => new[] { CariKart(UpdateAccount(c, true)) };
         }
 
+        /// <summary>Adds a row to the chart of accounts.</summary>
+        JObject AddAccountRow(string code, JToken name, int level, int currency, JToken pin = null, JToken vat = null)
+        {
+            var a = new JObject
+            {
+                ["ID"] = Table("Accounts").Max(x => (int)x["ID"]) + 1, ["RalvaroUQ"] = Guid.NewGuid().ToString(), ["plankod"] = code, ["planadi"] = name,
+                ["plantur"] = level, ["dovizcinsi"] = currency, ["pin"] = pin ?? 0, ["kdvorani"] = vat, ["grpcari"] = null, ["grpadres"] = null,
+                ["vergidairekod"] = null, ["vergino"] = null, ["tckimlikno"] = null, ["ogrencino"] = null, ["ICE_CARIADRES"] = null,
+            };
+            Table("Accounts").Add(a);
+            return a;
+        }
+
         JObject NewAccount(JObject m, bool customer)
         {
             var code = (string)m["planKodu"];
             if (string.IsNullOrWhiteSpace(code) || string.IsNullOrWhiteSpace((string)m["planAdi"])) throw new ApiException("Hesap kodu ve adı boş olamaz.");
             if (Account(code) != null) throw new ApiException("Bu hesap kodu zaten var: " + code);
-            var a = new JObject
-            {
-                ["ID"] = Table("Accounts").Max(x => (int)x["ID"]) + 1, ["RalvaroUQ"] = Guid.NewGuid().ToString(), ["plankod"] = code, ["planadi"] = m["planAdi"],
-                ["plantur"] = customer ? 6 : (int?)m["planTuru"] ?? 6, ["dovizcinsi"] = (int?)m["paraBirimi"] ?? 0, ["pin"] = m["pin"], ["kdvorani"] = m["kdvOrani"],
-                ["grpcari"] = null, ["grpadres"] = null, ["vergidairekod"] = null, ["vergino"] = null, ["tckimlikno"] = null, ["ogrencino"] = null, ["ICE_CARIADRES"] = null,
-            };
+            var a = AddAccountRow(code, m["planAdi"], customer ? 6 : (int?)m["planTuru"] ?? 6, (int?)m["paraBirimi"] ?? 0, m["pin"], m["kdvOrani"]);
             if (customer) Merge(a, m, "tckimliknr", "tckimlikno", "vergino", "vergino", "vergidairekod", "vergidairekod", "CARIADRES", "ICE_CARIADRES");
-            Table("Accounts").Add(a);
             return a;
+        }
+
+        /// <summary>Copies the address's non-null fields onto the account's address.</summary>
+        static void MergeAddress(JObject account, JToken address)
+        {
+            if (!(address is JObject fields)) return;
+            if (account["ICE_CARIADRES"].Type != JTokenType.Object) account["ICE_CARIADRES"] = new JObject();
+            foreach (var p in fields.Properties().Where(p => Value(p.Value) != null)) account["ICE_CARIADRES"][p.Name] = p.Value.DeepClone();
         }
 
         JObject UpdateAccount(Call c, bool customer)
@@ -118,11 +133,7 @@ namespace RalvaroApi
             if (customer)
             {
                 Merge(a, m, "tckimliknr", "tckimlikno", "vergino", "vergino", "vergidairekod", "vergidairekod");
-                if (m["CARIADRES"] is JObject address)
-                {
-                    if (a["ICE_CARIADRES"].Type != JTokenType.Object) a["ICE_CARIADRES"] = new JObject();
-                    foreach (var p in address.Properties().Where(p => Value(p.Value) != null)) a["ICE_CARIADRES"][p.Name] = p.Value.DeepClone();
-                }
+                MergeAddress(a, m["CARIADRES"]);
             }
             return a;
         }

@@ -112,11 +112,7 @@ namespace RalvaroApi
                 var account = Account((string)s["plankod"]);
                 account["planadi"] = $"{s["adi"]} {s["soyadi"]}";
                 Merge(account, m["FATURACARIKART"] as JObject ?? new JObject(), "grpcari", "grpcari", "vergino", "vergino", "vergidairekod", "vergidairekod");
-                if (m["FATURAADRES"] is JObject address)
-                {
-                    if (account["ICE_CARIADRES"].Type != JTokenType.Object) account["ICE_CARIADRES"] = new JObject();
-                    foreach (var p in address.Properties().Where(p => Value(p.Value) != null)) account["ICE_CARIADRES"][p.Name] = p.Value.DeepClone();
-                }
+                MergeAddress(account, m["FATURAADRES"]);
                 c.Message = $"{s["ogrencino"]} numaralı öğrenci güncellendi.";
                 return null;
             };
