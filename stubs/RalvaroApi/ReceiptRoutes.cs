@@ -97,9 +97,7 @@ namespace RalvaroApi
                     .Select(a =>
                     {
                         var own = lines.Where(l => Under((string)l["hesapkodu"], (string)a["plankod"])).ToList();
-                        var debit = own.Where(l => (int)l["borcalacak"] == 1).Sum(l => (decimal)l["tltutar"]);
-                        var credit = own.Where(l => (int)l["borcalacak"] == -1).Sum(l => (decimal)l["tltutar"]);
-                        return new { a, own.Count, debit, credit };
+                        return new { a, own.Count, debit = Side(own, 1), credit = Side(own, -1) };
                     })
                     .Where(x => x.Count > 0)
                     .Select(x => new JObject
@@ -109,6 +107,9 @@ namespace RalvaroApi
                     }).ToList();
             };
         }
+
+        /// <summary>The TL total of the lines on one side: 1 debit, -1 credit.</summary>
+        static decimal Side(IEnumerable<JToken> lines, int side) => lines.Where(l => (int)l["borcalacak"] == side).Sum(l => (decimal)l["tltutar"]);
 
         /// <summary>Whether a line's account is the account or one under it.</summary>
         static bool Under(string lineCode, string code) => lineCode == code || lineCode.StartsWith(code + " ");

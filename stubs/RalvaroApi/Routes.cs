@@ -14,8 +14,8 @@ namespace RalvaroApi
         static IEnumerable<T> Page<T>(IEnumerable<T> rows, string pageNo) =>
             rows.Skip(((string.IsNullOrEmpty(pageNo) ? 1 : Math.Max(1, int.Parse(pageNo))) - 1) * PageSize).Take(PageSize);
 
-        string Name(string list, JToken value) => value == null || value.Type == JTokenType.Null ? null : (string)Db[list][(string)value] ?? (string)value;
-        string Currency(JToken value) => value == null || value.Type == JTokenType.Null ? null : (string)Db["Currencies"][(int)value];
+        string Name(string list, JToken value) => Value(value) == null ? null : (string)Db[list][(string)value] ?? (string)value;
+        string Currency(JToken value) => Value(value) == null ? null : (string)Db["Currencies"][(int)value];
         string GroupName(string group, JToken kod) => (string)Db["Groups"][group].FirstOrDefault(g => (int)g["kod"] == (int?)kod)?["aciklama"];
         string TaxOffice(JToken kod) => (string)Table("TaxOffices").FirstOrDefault(t => (int)t["dairekod"] == (int?)kod)?["daireadi"];
         static string Pin(JToken pin) => (int?)pin == -1 ? "EX" : (int?)pin == 0 ? "OK" : (string)pin;

@@ -37,8 +37,8 @@ namespace RalvaroApi
             var discount = all.Sum(t => (decimal)t["indirtoplam"]);
             var incentive = plans.Sum(p => (decimal)p["tesvik"]);
             var lines = Receipts().SelectMany(r => r["satirlar"]).Where(l => (string)l["hesapkodu"] == (string)s["plankod"]).ToList();
-            var debit = lines.Where(l => (int)l["borcalacak"] == 1).Sum(l => (decimal)l["tltutar"]);
-            var credit = lines.Where(l => (int)l["borcalacak"] == -1).Sum(l => (decimal)l["tltutar"]);
+            var debit = Side(lines, 1);
+            var credit = Side(lines, -1);
             return new JObject
             {
                 ["ID"] = s["ogrencino"], ["ACTB_plankod"] = s["plankod"], ["ACT_plankod"] = s["plankod"], ["ACTB_tltoplamtutar"] = total, ["ACTB_indirtoplam"] = discount,
