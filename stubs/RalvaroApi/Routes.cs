@@ -25,7 +25,7 @@ namespace RalvaroApi
 
         JObject Account(string code) => (JObject)Table("Accounts").FirstOrDefault(a => (string)a["plankod"] == code);
 
-        /// <summary>Finds an account by kind of code: 1 account code, 2 TCKN/VKN, 3 student no, 4 RalvaroUQ.</summary>
+        /// <summary>Finds an account by kind of code: 1 account code, 2 TCKN/VKN, 3 student no, 4 RalvaroUQ of the account or of its student.</summary>
         JObject FindAccount(string type, string key)
         {
             if (string.IsNullOrEmpty(key)) return null;
@@ -34,7 +34,8 @@ namespace RalvaroApi
                 case "1": return Account(key);
                 case "2": return (JObject)Table("Accounts").FirstOrDefault(a => (string)a["tckimlikno"] == key || (string)a["vergino"] == key);
                 case "3": return (JObject)Table("Accounts").FirstOrDefault(a => (string)a["ogrencino"] == key);
-                case "4": return (JObject)Table("Accounts").FirstOrDefault(a => string.Equals((string)a["RalvaroUQ"], key, StringComparison.OrdinalIgnoreCase));
+                case "4": return (JObject)Table("Accounts").FirstOrDefault(a => string.Equals((string)a["RalvaroUQ"], key, StringComparison.OrdinalIgnoreCase))
+                    ?? Account((string)FindStudent("4", key)?["plankod"]);
                 default: throw new ApiException("Arama türü 1-4 olmalı: " + type);
             }
         }

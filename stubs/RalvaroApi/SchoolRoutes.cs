@@ -89,7 +89,7 @@ namespace RalvaroApi
                 var code = (string)m["planKod"] ?? $"120 2 {(int)m["ogrenciNo"]:00000}";
                 var cari = m["FATURACARIKART"] as JObject ?? new JObject();
                 var account = NewAccount(new JObject { ["planKodu"] = code, ["planAdi"] = $"{m["adi"]} {m["soyadi"]}".Trim(), ["paraBirimi"] = 0, ["pin"] = 0,
-                    ["tckimliknr"] = cari["tckimliknr"] ?? m["tcKimlikNr"], ["vergino"] = cari["vergino"], ["vergidairekod"] = cari["vergidairekod"], ["CARIADRES"] = m["FATURAADRES"] }, true);
+                    ["tckimliknr"] = Value(cari["tckimliknr"]) ?? m["tcKimlikNr"], ["vergino"] = cari["vergino"], ["vergidairekod"] = cari["vergidairekod"], ["CARIADRES"] = m["FATURAADRES"] }, true);
                 account["grpcari"] = cari["grpcari"];
                 account["ogrencino"] = m["ogrenciNo"];
                 var s = new JObject
@@ -111,6 +111,7 @@ namespace RalvaroApi
                     "anneAdi", "anneadi", "babaAdi", "babaadi", "anneTelNo", "anneceptel", "babaTelNo", "babaceptel", "dogumTarihi", "dogumtarihi", "cinsiyet", "cinsiyet");
                 var account = Account((string)s["plankod"]);
                 account["planadi"] = $"{s["adi"]} {s["soyadi"]}";
+                account["ogrencino"] = s["ogrencino"];
                 Merge(account, m["FATURACARIKART"] as JObject ?? new JObject(), "grpcari", "grpcari", "vergino", "vergino", "vergidairekod", "vergidairekod");
                 MergeAddress(account, m["FATURAADRES"]);
                 c.Message = $"{s["ogrencino"]} numaralı öğrenci güncellendi.";

@@ -135,8 +135,8 @@ namespace JalvoRio.Tests
         [Fact]
         public void TheStatementFillsThisYearsDatesWhenTickedAndRunsTheBalance()
         {
-            Pick("Cb_Hesap_Ekstre_Arama_Turu", "Öğrenci No");
-            Type(form, "txt_HesapEkstre_Kod", "1001");
+            Pick("Cb_Hesap_Ekstre_Arama_Turu", "RalvaroUQ");
+            Type(form, "txt_HesapEkstre_Kod", "f3ded6d0-ba58-5733-af75-22c6d8fd6fc3");
             Click(form, "btn_EkstreGetir");
             Assert.Equal(new object[] { 10000m, 7500m }, Grid.Select(r => r["tlbakiye"]));
             Get<CheckBox>(form, "checkBox_HesapEkstresi_TarihFiltresi").Checked = true;
