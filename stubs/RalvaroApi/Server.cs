@@ -167,8 +167,9 @@ namespace RalvaroApi
             };
             routes["Tools/GetProtectString"] = c =>
             {
-                if (string.IsNullOrEmpty(c.Q("Data"))) throw new ApiException("Korunacak metin boş.");
-                return Protect(c.Q("Data"));
+                var data = (string)c.Json()["Data"];
+                if (string.IsNullOrEmpty(data)) throw new ApiException("Korunacak metin boş.");
+                return Protect(data);
             };
         }
 

@@ -36,16 +36,22 @@ namespace JalvoRio.Tests
         protected FormTest()
         {
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr-TR");
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Stub = Server.Start($"http://127.0.0.1:{port}/");
+            Stub = Server.Start($"http://127.0.0.1:{FreePort()}/");
             RalvaroBox.Client = null;
             RalvaroBox.UserToken = null;
             timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += Tick;
             timer.Start();
+        }
+
+        /// <summary>A loopback port that nothing listens on.</summary>
+        protected static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         void Tick(object sender, EventArgs e)

@@ -42,6 +42,12 @@ namespace JalvoRio.Tests
             Assert.True(Get<TextBox>(window, "txt_ApiKey").Enabled);
 
             Type(window, "txt_ApiKey", "D-E-M-O");
+            Type(window, "txt_apiurl", $"http://127.0.0.1:{FreePort()}/");
+            Click(window, "btnGiris");
+            Assert.Null(RalvaroBox.UserToken);
+            Assert.DoesNotContain("Giriş başarılı", Shown);
+
+            Type(window, "txt_apiurl", Stub.Url);
             Click(window, "btnGiris");
             Assert.Equal(RalvaroBox.UserToken.Token, AuthHeader());
             Assert.False(string.IsNullOrEmpty(AuthHeader()));
@@ -105,6 +111,20 @@ namespace JalvoRio.Tests
             Assert.Equal(connection, Stub.Unprotect(protectedText));
             Click(window, "btnGiris");
             Assert.Equal(protectedText, RalvaroBox.UserToken.Connection);
+        }
+
+        [Theory, InlineData("ANAFORM"), InlineData("LOGINFORM")]
+        public void AProtectCallThatFailsOrGetsNoReplyKeepsTheTypedString(string kind)
+        {
+            var window = Window(kind);
+            window.Show();
+            Type(window, "txt_ConnectionString", "data source=.;password=x;");
+            Type(window, "txt_apiurl", Stub.Url + "yok/");
+            Click(window, "btnStringKriptola");
+            Assert.Contains("Kripto string getirilemedi.\nBilinmeyen adres", Shown);
+            Type(window, "txt_apiurl", $"http://127.0.0.1:{FreePort()}/");
+            Click(window, "btnStringKriptola");
+            Assert.Equal("data source=.;password=x;", Get<TextBox>(window, "txt_ConnectionString").Text);
         }
 
         [Theory, InlineData("ANAFORM"), InlineData("LOGINFORM")]

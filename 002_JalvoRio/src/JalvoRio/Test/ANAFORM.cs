@@ -70,7 +70,7 @@ namespace JalvoRio.Test
                 this.btnLogout.Enabled = true;
             }
 
-            return true;
+            return result != null;
         }
 
         public void Logout()
@@ -302,23 +302,24 @@ namespace JalvoRio.Test
                 this.txt_FirmaListesi.Text = "Bekleyiniz.";
                 Application.DoEvents();
 
-                var request = new RestRequest(Method.GET);
+                var request = new RestRequest(Method.POST);
 
-                request.AddQueryParameter("Data", this.txt_ConnectionString.Text);
+                request.AddJsonBody(new { Data = this.txt_ConnectionString.Text });
 
                 var result = RalvaroBox.Client.Execute<RalvaroResponse<string>>("Tools/GetProtectString", request);
 
                 if (!string.IsNullOrEmpty(result?.ErrorMessage))
                 {
-                    throw new Exception("Kripto string getirilemedi.\n" + result.ErrorMessage);
+                    MessageBox.Show("Kripto string getirilemedi.\n" + result.ErrorMessage, "Hata ile karşılaşıldı.", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
                 }
 
                 this.txt_FirmaListesi.Text = Common.JsonaCevir(result);
 
                 this.dataGridViewFirmaListesi.Columns.Clear();
 
-                // The typed string is kept when the server returns no data.
-                if (!string.IsNullOrEmpty(result.Data))
+                // The typed string is kept when the server returns no data or no reply.
+                if (!string.IsNullOrEmpty(result?.Data))
                 {
                     this.txt_ConnectionString.Text = result.Data;
                 }

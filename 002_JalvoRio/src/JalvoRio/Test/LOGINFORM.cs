@@ -306,10 +306,10 @@ LOGINFORM(Form C)
 
                 txt_FirmaListesi.Text = "Bekleyiniz.";
                 Application.DoEvents();
-                RestRequest Firmarequest = new RestRequest(Method.GET);
-                // The connection string goes as the "Data" query parameter. The protected form
-                // that comes back is what Login later sends as "Connection".
-                Firmarequest.AddQueryParameter("Data", txt_ConnectionString.Text);
+                RestRequest Firmarequest = new RestRequest(Method.POST);
+                // The connection string goes as "Data" in the JSON body, out of the URL. The
+                // protected form that comes back is what Login later sends as "Connection".
+                Firmarequest.AddJsonBody(new { Data = txt_ConnectionString.Text });
                 var ProtectStringResult = RalvaroBox.Client.Execute<RalvaroResponse<string>>(ApiUrl.GetProtectString, Firmarequest);
                 if (!string.IsNullOrEmpty(ProtectStringResult?.ErrorMessage))
                 {
