@@ -1,5 +1,6 @@
 using JalvoRio.Test;
 using JalvoRio.Test.Forms;
+using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -37,6 +38,27 @@ namespace JalvoRio.Tests
         }
 
         [Fact]
+        public void LoadingGoesOnWithoutGroupsOrLabelsAndWithFewerThanFourDiscounts()
+        {
+            Stub.Db["Groups"]["Etiketler"] = new JArray();
+            Stub.Db["DiscountGroups"] = new JArray(Stub.Db["DiscountGroups"].Take(2));
+            var other = new EgitimKurumlariForm();
+            other.Show();
+            Assert.Empty(Get<ComboBox>(other, "cb_Gruplar").Items);
+            Assert.Equal("2-PERSONEL İNDİRİMİ", Get<ComboBox>(other, "cb_indirim_2").Text);
+            Assert.Equal(3, Get<ComboBox>(other, "cb_vergiDaireler").Items.Count);
+
+            Stub.Db["Groups"] = JValue.CreateNull();
+            Stub.Db["DiscountGroups"] = new JArray();
+            other = new EgitimKurumlariForm();
+            other.Show();
+            Assert.Empty(Get<ComboBox>(other, "ComboBox_grpCari").Items);
+            Assert.Empty(Get<ComboBox>(other, "cb_indirim_1").Items);
+            Assert.Equal(3, Get<ComboBox>(other, "cb_vergiDaireler").Items.Count);
+            Assert.DoesNotContain("Form yüklemede hata", Shown);
+        }
+
+        [Fact]
         public void PickingAGroupFillsTheThreeGroupBoxes()
         {
             Pick("cb_Gruplar", "(Adres Grubu)");
@@ -45,6 +67,13 @@ namespace JalvoRio.Tests
             Click(form, "btnGruplariDoldur");
             foreach (var box in new[] { "cb_Grup1", "cb_Grup01", "cb_Grup02" })
                 Assert.Equal("1 Yurtiçi", Get<ComboBox>(form, box).GetItemText(Get<ComboBox>(form, box).Items[0]));
+
+            ((JArray)Stub.Db["Groups"]["Etiketler"]).Add(new JObject { ["Etiket"] = "Özel Grup", ["Adi"] = "GRP_OZEL" });
+            var other = new EgitimKurumlariForm();
+            other.Show();
+            Pick(other, "cb_Gruplar", "(Özel Grup)");
+            Click(other, "btnGruplariDoldur");
+            Assert.Empty(Get<ComboBox>(other, "cb_Grup1").Items);
         }
 
         [Fact]
@@ -111,6 +140,12 @@ namespace JalvoRio.Tests
             Type(form, "txt_ogrenciNo", "12a");
             Click(form, "btnAddPermit");
             Assert.Contains("Öğrenci no hatalı", Shown);
+            Type(form, "txt_tckn", "10000000400");
+            Type(form, "txt_ogrenciNo", "1004");
+            Type(form, "txt_indirimOran_1", "on");
+            Click(form, "btnAddPermit");
+            Assert.Contains("İndirim oranı hatalı", Shown);
+            Assert.Equal("120 2 01004", Grid.Single()["plankod"]);
         }
 
         [Fact]

@@ -33,7 +33,8 @@ namespace JalvoRio.Test.Classes
             return response.Data;
         }
         /// <summary>
-        /// Set only by GruplariGetir, so Grup_Ver returns null until that call has succeeded once.
+        /// Set only by GruplariGetir, so Grup_Ver returns no entries until that call has succeeded
+        /// once.
         /// </summary>
         public static Gruplar Grup { get; set; }
         /// <summary>
@@ -57,7 +58,7 @@ namespace JalvoRio.Test.Classes
 
         /// <summary>
         /// Returns the level-3 entries (seviye == 3) of the list whose name matches exactly, e.g.
-        /// "GRP_CARI". Returns null when nothing is cached or no name matches. The filter is
+        /// "GRP_CARI". Returns no entries when nothing is cached or no name matches. The filter is
         /// deferred, so it runs on the list as it is when enumerated.
         /// </summary>
         public static IEnumerable<JalvoRio.Entities.GRP_BASE> Grup_Ver(string Grup_Adi)
@@ -95,7 +96,7 @@ namespace JalvoRio.Test.Classes
                 if (Grup_Adi == "GRP_STOKKOD")
                     return Grup.GRP_STOKKOD.Where(s => s.seviye == 3);
             }
-            return null;
+            return Enumerable.Empty<JalvoRio.Entities.GRP_BASE>();
         }
 
     }

@@ -130,17 +130,18 @@ namespace JalvoRio.Test.Forms
                     lbl_Grup01.Text = Tekilgrupkodu;
                     lbl_Grup02.Text = Tekilgrupkodu;
                     // Each picker gets its own BindingSource over the same dictionary so that
-                    // choosing in one does not move the selection in the others.
-                    cb_Grup1.DataSource = new BindingSource(Data, null);
+                    // choosing in one does not move the selection in the others. It is given as a
+                    // list: a BindingSource does not bind an empty dictionary as an empty list.
+                    cb_Grup1.DataSource = new BindingSource(Data.ToList(), null);
                     cb_Grup1.DisplayMember = "Key";
                     cb_Grup1.ValueMember = "Value";
 
 
-                    cb_Grup01.DataSource = new BindingSource(Data, null);
+                    cb_Grup01.DataSource = new BindingSource(Data.ToList(), null);
                     cb_Grup01.DisplayMember = "Key";
                     cb_Grup01.ValueMember = "Value";
 
-                    cb_Grup02.DataSource = new BindingSource(Data, null);
+                    cb_Grup02.DataSource = new BindingSource(Data.ToList(), null);
                     cb_Grup02.DisplayMember = "Key";
                     cb_Grup02.ValueMember = "Value";
                 }

@@ -61,41 +61,70 @@ namespace JalvoRio.Test.Forms
                 ogr.cinsiyet = (TIC_EGITIM_CINSIYET)cb_cinsiyet.SelectedIndex;
 
 
-            if (!string.IsNullOrWhiteSpace(txt_indirimOran_1.Text) && cb_indirim_1.SelectedItem != null)
+            try
             {
-                // Parsed with the current culture, so the decimal separator follows the machine's
-                // regional settings.
-                var d1 = Convert.ToDecimal(txt_indirimOran_1.Text);
-                // Combo items must be KeyValuePair<string, int>; the int is the discount type code
-                // sent to the service. A discount pair is set only when both the rate text and the
-                // type are given.
-                var d1i = ((KeyValuePair<string, int>)cb_indirim_1.SelectedItem).Value;
-                ogr.indirimTuru1 = d1i;
-                ogr.indirimOran1 = d1;
+                if (!string.IsNullOrWhiteSpace(txt_indirimOran_1.Text) && cb_indirim_1.SelectedItem != null)
+                {
+                    // Parsed with the current culture, so the decimal separator follows the machine's
+                    // regional settings. Text that is no number is shown as an error, and that
+                    // discount pair stays unset.
+                    var d1 = Convert.ToDecimal(txt_indirimOran_1.Text);
+                    // Combo items must be KeyValuePair<string, int>; the int is the discount type code
+                    // sent to the service. A discount pair is set only when both the rate text and the
+                    // type are given.
+                    var d1i = ((KeyValuePair<string, int>)cb_indirim_1.SelectedItem).Value;
+                    ogr.indirimTuru1 = d1i;
+                    ogr.indirimOran1 = d1;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("İndirim oranı hatalı\n" + ex.Message, "Hatalı.", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            if (!string.IsNullOrWhiteSpace(txt_indirimOran_2.Text) && cb_indirim_2.SelectedItem != null)
+            try
             {
-                var d2 = Convert.ToDecimal(txt_indirimOran_2.Text);
-                var d2i = ((KeyValuePair<string, int>)cb_indirim_2.SelectedItem).Value;
-                ogr.indirimTuru2 = d2i;
-                ogr.indirimOran2 = d2;
+                if (!string.IsNullOrWhiteSpace(txt_indirimOran_2.Text) && cb_indirim_2.SelectedItem != null)
+                {
+                    var d2 = Convert.ToDecimal(txt_indirimOran_2.Text);
+                    var d2i = ((KeyValuePair<string, int>)cb_indirim_2.SelectedItem).Value;
+                    ogr.indirimTuru2 = d2i;
+                    ogr.indirimOran2 = d2;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("İndirim oranı hatalı\n" + ex.Message, "Hatalı.", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            if (!string.IsNullOrWhiteSpace(txt_indirimOran_3.Text) && cb_indirim_3.SelectedItem != null)
+            try
             {
-                var d3 = Convert.ToDecimal(txt_indirimOran_3.Text);
-                var d3i = ((KeyValuePair<string, int>)cb_indirim_3.SelectedItem).Value;
-                ogr.indirimTuru3 = d3i;
-                ogr.indirimOran3 = d3;
+                if (!string.IsNullOrWhiteSpace(txt_indirimOran_3.Text) && cb_indirim_3.SelectedItem != null)
+                {
+                    var d3 = Convert.ToDecimal(txt_indirimOran_3.Text);
+                    var d3i = ((KeyValuePair<string, int>)cb_indirim_3.SelectedItem).Value;
+                    ogr.indirimTuru3 = d3i;
+                    ogr.indirimOran3 = d3;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("İndirim oranı hatalı\n" + ex.Message, "Hatalı.", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            if (!string.IsNullOrWhiteSpace(txt_indirimOran_4.Text) && cb_indirim_4.SelectedItem != null)
+            try
             {
-                var d4 = Convert.ToDecimal(txt_indirimOran_4.Text);
-                var d4i = ((KeyValuePair<string, int>)cb_indirim_4.SelectedItem).Value;
-                ogr.indirimTuru4 = d4i;
-                ogr.indirimOran4 = d4;
+                if (!string.IsNullOrWhiteSpace(txt_indirimOran_4.Text) && cb_indirim_4.SelectedItem != null)
+                {
+                    var d4 = Convert.ToDecimal(txt_indirimOran_4.Text);
+                    var d4i = ((KeyValuePair<string, int>)cb_indirim_4.SelectedItem).Value;
+                    ogr.indirimTuru4 = d4i;
+                    ogr.indirimOran4 = d4;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("İndirim oranı hatalı\n" + ex.Message, "Hatalı.", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
 
@@ -262,8 +291,8 @@ namespace JalvoRio.Test.Forms
                     dataGridViewStudents.AutoGenerateColumns = true;
                     // With AutoGenerateColumns, the anonymous property names become the column
                     // headers.
-                    dataGridViewStudents.DataSource = response?.Data?.Select(s => new { s.RalvaroUQ, s.ICE_EGITIMKIMLIK.ogrencino, s.ICE_EGITIMKIMLIK.tckimliknr
-                        , s.ICE_CARIKART.plankod, s.ORT_PLAN.vergidairesi, s.ORT_PLAN.vergino, s.ORT_PLAN.adi_grpcari, adisoyadi= s.ICE_EGITIMKIMLIK?.adisoyadi,anneadi= s.ICE_EGITIMKIMLIK?.anneadi,babaadi= s.ICE_EGITIMKIMLIK?.babaadi
+                    dataGridViewStudents.DataSource = response?.Data?.Select(s => new { s.RalvaroUQ, ogrencino = s.ICE_EGITIMKIMLIK?.ogrencino, tckimliknr = s.ICE_EGITIMKIMLIK?.tckimliknr
+                        , plankod = s.ICE_CARIKART?.plankod, vergidairesi = s.ORT_PLAN?.vergidairesi, vergino = s.ORT_PLAN?.vergino, adi_grpcari = s.ORT_PLAN?.adi_grpcari, adisoyadi= s.ICE_EGITIMKIMLIK?.adisoyadi,anneadi= s.ICE_EGITIMKIMLIK?.anneadi,babaadi= s.ICE_EGITIMKIMLIK?.babaadi
                         ,dogumtarihi= s.ICE_EGITIMKIMLIK?.dogumtarihi,anneceptel= s.ICE_EGITIMKIMLIK?.anneceptel,babaceptel= s.ICE_EGITIMKIMLIK?.babaceptel,cinsiyet_aciklama= s.ICE_EGITIMKIMLIK?.cinsiyet_aciklama,faturakime_aciklama= s.ICE_EGITIMKIMLIK?.faturakime_aciklama
                         ,okulagelis_aciklama= s.ICE_EGITIMKIMLIK?.okulagelis_aciklama,kayityapanadisoyadi= s.ICE_EGITIMKIMLIK?.kayityapanadisoyadi, kayittarihi = s.ICE_EGITIMKIMLIK?.kayittarihi }).ToList();
                 }

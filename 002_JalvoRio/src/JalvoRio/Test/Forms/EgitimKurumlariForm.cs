@@ -208,11 +208,10 @@ namespace JalvoRio.Test.Forms
                 var veri = Gruplar?.Etiketler?.Select(s => $"({s.Etiket}) | {s.Adi}")?.ToArray();
                 string[] data = veri?.ToArray();
 
-                if (data != null)
+                if (data?.Length > 0)
                 {
                     cb_Gruplar.Items.AddRange(data);
-                    // This needs at least one label. An empty array leaves the box empty, setting
-                    // index 0 then throws, and the catch below ends the load.
+                    // Index 0 needs at least one label, so an empty list leaves the box empty.
                     cb_Gruplar.SelectedIndex = 0;
                 }
 
@@ -224,13 +223,15 @@ namespace JalvoRio.Test.Forms
                 // Add throws on a duplicate key. Two groups with the same code and description
                 // abort the rest of the load.
                 Carigruplari.ForEach(s => Data.Add(string.Format("{0} {1}", s.kod, s.aciklama), s.kod));
-                this.ComboBox_grpCari.DataSource = new BindingSource(Data, null);
+                // Given as a list: a BindingSource does not bind an empty dictionary as an empty
+                // list.
+                this.ComboBox_grpCari.DataSource = new BindingSource(Data.ToList(), null);
                 this.ComboBox_grpCari.DisplayMember = "Key";
                 this.ComboBox_grpCari.ValueMember = "Value";
 
                 // This box uses the same dictionary but its own BindingSource. Each combo then
                 // keeps its own current position, and picking in one does not move the other.
-                this.cb_Duzelt_grpcari.DataSource = new BindingSource(Data, null);
+                this.cb_Duzelt_grpcari.DataSource = new BindingSource(Data.ToList(), null);
                 this.cb_Duzelt_grpcari.DisplayMember = "Key";
                 this.cb_Duzelt_grpcari.ValueMember = "Value";
 
@@ -265,28 +266,27 @@ namespace JalvoRio.Test.Forms
                     IndirimGruplari.ForEach(s => indirimViewData.Add($"{s.indirimno}-{s.indirimadi}",s.ID));
 
                     
-                    this.cb_indirim_1.DataSource = new BindingSource(indirimViewData, null);
+                    this.cb_indirim_1.DataSource = new BindingSource(indirimViewData.ToList(), null);
                     this.cb_indirim_1.DisplayMember = "Key";
                     this.cb_indirim_1.ValueMember = "Value";
-                    // Each of the four boxes starts on a different group, at indexes 0 to 3. Fewer
-                    // than four groups makes one of these throw, and the tax offices are then
-                    // never loaded.
-                    this.cb_indirim_1.SelectedIndex = 0;
+                    // Each of the four boxes starts on a different group, at indexes 0 to 3. With
+                    // fewer than four groups, a box without a group of its own starts on none.
+                    this.cb_indirim_1.SelectedIndex = indirimViewData.Count > 0 ? 0 : -1;
 
-                    this.cb_indirim_2.DataSource = new BindingSource(indirimViewData, null);
+                    this.cb_indirim_2.DataSource = new BindingSource(indirimViewData.ToList(), null);
                     this.cb_indirim_2.DisplayMember = "Key";
                     this.cb_indirim_2.ValueMember = "Value";
-                    this.cb_indirim_2.SelectedIndex = 1;
+                    this.cb_indirim_2.SelectedIndex = indirimViewData.Count > 1 ? 1 : -1;
 
-                    this.cb_indirim_3.DataSource = new BindingSource(indirimViewData, null);
+                    this.cb_indirim_3.DataSource = new BindingSource(indirimViewData.ToList(), null);
                     this.cb_indirim_3.DisplayMember = "Key";
                     this.cb_indirim_3.ValueMember = "Value";
-                    this.cb_indirim_3.SelectedIndex = 2;
+                    this.cb_indirim_3.SelectedIndex = indirimViewData.Count > 2 ? 2 : -1;
 
-                    this.cb_indirim_4.DataSource = new BindingSource(indirimViewData, null);
+                    this.cb_indirim_4.DataSource = new BindingSource(indirimViewData.ToList(), null);
                     this.cb_indirim_4.DisplayMember = "Key";
                     this.cb_indirim_4.ValueMember = "Value";
-                    this.cb_indirim_4.SelectedIndex = 3;
+                    this.cb_indirim_4.SelectedIndex = indirimViewData.Count > 3 ? 3 : -1;
                 }
 
 
