@@ -18,6 +18,13 @@ namespace JalvoRio.Tests
             Assert.Equal(3, Get<ComboBox>(Form, "cb_CariDuzelt_VergiDairesi").Items.Count);
             Assert.Contains("\"belgeTipi\": 33", Get<RichTextBox>(Form, "rtxt_InvoiceWithHoldingTax").Text);
             Assert.Empty(Messages.Where(m => !m.Contains("Giriş başarılı") && !m.Contains("TOKEN")));
+
+            Stub.Db["Groups"]["Etiketler"] = new Newtonsoft.Json.Linq.JArray();
+            var other = new JalvoRio.Test.Forms.TicariForm();
+            other.Show();
+            Assert.Empty(Get<ComboBox>(other, "cb_Gruplar").Items);
+            Assert.Equal(3, Get<ComboBox>(other, "cb_Cari_vergiDaireler").Items.Count);
+            Assert.Contains("\"belgeTipi\": 33", Get<RichTextBox>(other, "rtxt_InvoiceWithHoldingTax").Text);
         }
 
         [Fact]

@@ -22,11 +22,11 @@ namespace JalvoRio.Test.Forms
                 var tumGruplar = Gruplar?.Etiketler.Select(s => $@"({s.Etiket}) | {s.Adi}").ToArray();
 
                 // Null when no groups were returned. The group box then stays empty.
-                if (tumGruplar != null)
+                if (tumGruplar?.Length > 0)
                 {
                     cb_Gruplar.Items.AddRange(tumGruplar);
-                    // Index 0 needs at least one item. An empty array makes the setter throw,
-                    // which stops the rest of the load.
+                    // Index 0 needs at least one item, so an empty label list leaves the box
+                    // empty too.
                     cb_Gruplar.SelectedIndex = 0;
                 }
 
