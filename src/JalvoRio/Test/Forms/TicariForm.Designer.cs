@@ -1167,9 +1167,9 @@ namespace JalvoRio.Test.Forms
             txt_Cari_gsm.Name = "txt_Cari_gsm";
             txt_Cari_gsm.Size = new System.Drawing.Size(99, 20);
             txt_Cari_gsm.TabIndex = 88;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeBankAndUpdatePages();
+            InitializeReceiptReportAndDocumentPages();
+            InitializeStockPagesAndLayout();
         }
     }
 }

@@ -12,7 +12,7 @@ namespace JalvoRio.Test.Forms
         /// <summary>
         /// Resumes layout for every container and ends grid init, so it runs last.
         /// </summary>
-        void InitializeComponentPart4()
+        void InitializeStockPagesAndLayout()
         {
             this.rtxt_Irsaliye_Json.TabIndex = 18;
             this.rtxt_Irsaliye_Json.Text = "";

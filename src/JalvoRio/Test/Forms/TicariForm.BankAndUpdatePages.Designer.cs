@@ -4,7 +4,7 @@ namespace JalvoRio.Test.Forms
     {
         //Cari
 
-        private void InitializeComponentPart2()
+        private void InitializeBankAndUpdatePages()
         {
 
             this.txt_Cari_gsm.Text = "216 555 00 01";

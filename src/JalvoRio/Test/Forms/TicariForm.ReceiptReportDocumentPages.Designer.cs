@@ -12,7 +12,7 @@ namespace JalvoRio.Test.Forms
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeReceiptReportAndDocumentPages()
         {
             this.tabPageMuhasebeFisi.TabIndex = 2;
             this.tabPageMuhasebeFisi.Text = "MUHASEBE FİŞİ";
