@@ -128,22 +128,22 @@ namespace JalvoRio.Tests
             Get<ComboBox>(form, "cb_cinsiyet").SelectedIndex = 1;
             Get<RadioButton>(form, "radio_Okulagelis_Servis").Checked = true;
             Type(form, "txt_adres_il", "İZMİR");
-            Click(form, "btnAddPermit");
+            Click(form, "btnAddStudent");
             var row = Grid.Single();
             Assert.Equal(new object[] { "DENİZ AK", "Erkek", "Ogrenci", "Servis", "120 2 01003" },
                 new[] { "adisoyadi", "cinsiyet_aciklama", "faturakime_aciklama", "okulagelis_aciklama", "plankod" }.Select(c => row[c]));
             Assert.Equal(new DateTime(2013, 6, 5), row["dogumtarihi"]);
             Assert.Equal("İZMİR", (string)Stub.Db["Accounts"].Single(a => (string)a["plankod"] == "120 2 01003")["ICE_CARIADRES"]["il"]);
 
-            Click(form, "btnAddPermit");
+            Click(form, "btnAddStudent");
             Assert.Contains("Bu öğrenci no kullanılıyor: 1003", Shown);
             Type(form, "txt_ogrenciNo", "12a");
-            Click(form, "btnAddPermit");
+            Click(form, "btnAddStudent");
             Assert.Contains("Öğrenci no hatalı", Shown);
             Type(form, "txt_tckn", "10000000400");
             Type(form, "txt_ogrenciNo", "1004");
             Type(form, "txt_indirimOran_1", "on");
-            Click(form, "btnAddPermit");
+            Click(form, "btnAddStudent");
             Assert.Contains("İndirim oranı hatalı", Shown);
             Assert.Equal("120 2 01004", Grid.Single()["plankod"]);
         }

@@ -56,16 +56,16 @@ namespace JalvoRio.Tests
         public void AnAccountIsFoundByItsExactCode()
         {
             Type(Form, "txt_Code", "120 1 00002");
-            Click(Form, "btnGetStudentFilter");
+            Click(Form, "btnGetWithCode");
             var row = Grid.Single();
             Assert.Equal("DENEME SANAYİ A.Ş.", row["planadi"]);
             Assert.Equal("ÇANKAYA", row["vergidairesi"]);
             Assert.Equal("Yurtiçi", row["adi_grpcari"]);
             Type(Form, "txt_Code", "120 1");
-            Click(Form, "btnGetStudentFilter");
+            Click(Form, "btnGetWithCode");
             Assert.Equal("YURTİÇİ ALICILAR", Grid.Single()["planadi"]);
             Type(Form, "txt_Code", "999");
-            Click(Form, "btnGetStudentFilter");
+            Click(Form, "btnGetWithCode");
             Assert.Empty(Grid);
         }
 
@@ -104,7 +104,7 @@ namespace JalvoRio.Tests
             Click(Form, "btnAddAccountingCode");
             Assert.Contains("Hesap kodu ve adı boş olamaz.", Shown);
             Type(Form, "txt_Code", "770 3 36");
-            Click(Form, "btnGetStudentFilter");
+            Click(Form, "btnGetWithCode");
             Assert.Equal("Diğer Gider", Grid.Single()["planadi"]);
         }
 

@@ -52,7 +52,7 @@ namespace JalvoRio.Tests
             Click(Form, "btnStockListWithCustomFilters");
             Assert.Equal(new object[] { "2" }, Grid.Select(r => r["stokkod"]));
             Type(Form, "txt_StoklarListesi_StokKodIDleri", "");
-            Get<CheckBox>(Form, "txt_StoklarListesi_onlyDefinedPrices").Checked = true;
+            Get<CheckBox>(Form, "check_StoklarListesi_onlyDefinedPrices").Checked = true;
             Click(Form, "btnStockListWithCustomFilters");
             Assert.Equal(new object[] { "1", "2" }, Grid.Select(r => r["stokkod"]));
             Type(Form, "txt_StoklarListesi_pageNo", "2");

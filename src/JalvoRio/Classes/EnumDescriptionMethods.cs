@@ -18,7 +18,7 @@ namespace JalvoRio.Classes
 
         public static string KategoriGetir<T>(this T TipAdi) where T : struct
         {
-            EnumCategortyTypeConverter Aciklamasi = new EnumCategortyTypeConverter(TipAdi.GetType());
+            EnumCategoryTypeConverter Aciklamasi = new EnumCategoryTypeConverter(TipAdi.GetType());
             return Aciklamasi.ConvertToString(TipAdi);
         }
     }
@@ -65,9 +65,9 @@ namespace JalvoRio.Classes
         }
     }
 
-    public class EnumCategortyTypeConverter : EnumConverter
+    public class EnumCategoryTypeConverter : EnumConverter
     {
-        public EnumCategortyTypeConverter(Type type)
+        public EnumCategoryTypeConverter(Type type)
             : base(type)
         {
         }

@@ -30,11 +30,11 @@ namespace JalvoRio.Test.Forms
             // Both reports bind anonymous types of different shapes, so the old binding and its
             // columns must go before new ones are generated.
             dataGridViewStudents.DataSource = null;
-            richPersonelLog.Text = "Bekleyiniz...";
+            richOgrenciLog.Text = "Bekleyiniz...";
             // Lets the waiting text paint before the blocking Execute call freezes the UI thread.
             Application.DoEvents();
 
-            richPersonelLog.Text = "Bekleyiniz...";
+            richOgrenciLog.Text = "Bekleyiniz...";
             Application.DoEvents();
 
             dataGridViewStudents.Columns.Clear();
@@ -50,7 +50,7 @@ namespace JalvoRio.Test.Forms
                 {
                     // The raw reply is logged before the error check, so failed replies can still
                     // be inspected.
-                    richPersonelLog.Text = Common.JsonaCevir(restResponse);
+                    richOgrenciLog.Text = Common.JsonaCevir(restResponse);
 
                     if (!string.IsNullOrEmpty(restResponse.ErrorMessage))
                     {
@@ -113,7 +113,7 @@ namespace JalvoRio.Test.Forms
             request.AddQueryParameter("Code", strCari);
 
             dataGridViewStudents.DataSource = null;
-            richPersonelLog.Text = "Bekleyiniz...";
+            richOgrenciLog.Text = "Bekleyiniz...";
             Application.DoEvents();
 
             dataGridViewStudents.Columns.Clear();
@@ -125,7 +125,7 @@ namespace JalvoRio.Test.Forms
 
                 if (restResponse != null)
                 {
-                    richPersonelLog.Text = Common.JsonaCevir(restResponse);
+                    richOgrenciLog.Text = Common.JsonaCevir(restResponse);
 
                     if (!string.IsNullOrEmpty(restResponse.ErrorMessage))
                     {

@@ -18,7 +18,7 @@ namespace JalvoRio.Test.Forms
                 if (!string.IsNullOrEmpty(Classes.RalvaroBox.UserToken?.Token))
                 {
                     dataGridViewStudents.DataSource = null;
-                    richPersonelLog.Text = "Bekleyiniz...";
+                    richOgrenciLog.Text = "Bekleyiniz...";
                     // Lets the "Bekleyiniz..." text paint before the blocking Execute call below
                     // holds the UI thread.
                     Application.DoEvents();
@@ -57,7 +57,7 @@ namespace JalvoRio.Test.Forms
                     {
                         // The raw reply is logged before the error check, so failed replies are
                         // visible too.
-                        richPersonelLog.Text = JalvoRio.Classes.Common.JsonaCevir(contentResult);
+                        richOgrenciLog.Text = JalvoRio.Classes.Common.JsonaCevir(contentResult);
 
                         if (!string.IsNullOrEmpty(contentResult?.ErrorMessage))
                         {

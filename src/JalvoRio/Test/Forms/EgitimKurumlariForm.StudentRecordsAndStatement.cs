@@ -13,7 +13,7 @@ namespace JalvoRio.Test.Forms
     public partial class EgitimKurumlariForm : Form
     {
 
-        private void btnAddPermit_Click(object sender, EventArgs e)
+        private void btnAddStudent_Click(object sender, EventArgs e)
         {
             // Both nested objects are created up front so the address and account assignments
             // further down never hit a null parent.
@@ -258,7 +258,7 @@ namespace JalvoRio.Test.Forms
             // The previous result is cleared first so stale rows are not shown while the call
             // runs.
             dataGridViewStudents.DataSource = null;
-            richPersonelLog.Text = "Bekleyiniz...";
+            richOgrenciLog.Text = "Bekleyiniz...";
             // Execute below runs synchronously on the UI thread, so pending messages are pumped
             // first to let the cleared grid and the wait text paint.
             Application.DoEvents();
@@ -276,7 +276,7 @@ namespace JalvoRio.Test.Forms
                 {
                     // The whole response is logged before the error check, so failed calls are
                     // visible too.
-                    richPersonelLog.Text = Common.JsonaCevir(response);
+                    richOgrenciLog.Text = Common.JsonaCevir(response);
                     // Failure is detected by a non-empty ErrorMessage in the response body, not by
                     // the HTTP status.
                     if (!string.IsNullOrEmpty(response?.ErrorMessage))
@@ -304,7 +304,7 @@ namespace JalvoRio.Test.Forms
         private bool OgrenciDuzelt(egitimKurumOgrenciRequest R)
         {
             dataGridViewStudents.DataSource = null;
-            richPersonelLog.Text = "Bekleyiniz...";
+            richOgrenciLog.Text = "Bekleyiniz...";
             Application.DoEvents();
             dataGridViewStudents.Columns.Clear();
             var request = new RestRequest(Method.POST);
@@ -323,7 +323,7 @@ namespace JalvoRio.Test.Forms
                 var response = RalvaroBox.Client.Execute<RalvaroResponse<string>>(endpoint, request);
                 if (response != null)
                 {
-                    richPersonelLog.Text = Common.JsonaCevir(response);
+                    richOgrenciLog.Text = Common.JsonaCevir(response);
                     if (!string.IsNullOrEmpty(response?.ErrorMessage))
                     {
                         MessageBox.Show("Öğrenci düzeltme başarısız.\n" + response.ErrorMessage + "\nHata Türü:" + response.ErrorCodeDescription);
@@ -400,7 +400,7 @@ namespace JalvoRio.Test.Forms
             var request = new RestRequest(Method.GET);
             string endpoint = "ERP/Reports/CustomerReports/GetExtreWithcustomerCode";
             dataGridViewStudents.DataSource = null;
-            richPersonelLog.Text = "Bekleyiniz...";
+            richOgrenciLog.Text = "Bekleyiniz...";
             Application.DoEvents();
             dataGridViewStudents.Columns.Clear();
             // A code type must be selected, for the same unboxing reason as in the update.
@@ -420,7 +420,7 @@ namespace JalvoRio.Test.Forms
                 var response = RalvaroBox.Client.Execute<RalvaroResponse<List<CariEkstre>>>(endpoint, request); //Liste
                 if (response != null)
                 {
-                    richPersonelLog.Text = Common.JsonaCevir(response);
+                    richOgrenciLog.Text = Common.JsonaCevir(response);
                     if (!string.IsNullOrEmpty(response?.ErrorMessage))
                     {
                         MessageBox.Show("Öğrenci muavin başarısız.\n" + response.ErrorMessage + "\nHata Türü:" + response.ErrorCodeDescription);
@@ -443,7 +443,7 @@ namespace JalvoRio.Test.Forms
         /// Checking fills a default range from 1 January of the current year to today. Unchecking
         /// clears both fields and disables them.
         /// </summary>
-        private void checkBox_HesapEkstresi_TaksitFiltresi_CheckedChanged(object sender, EventArgs e)
+        private void checkBox_HesapEkstresi_TarihFiltresi_CheckedChanged(object sender, EventArgs e)
         {
             txt_HesapEkstresi_Baslangic.Enabled = checkBox_HesapEkstresi_TarihFiltresi.Checked;
             txt_HesapEkstresi_Bitis.Enabled = checkBox_HesapEkstresi_TarihFiltresi.Checked;

@@ -22,7 +22,7 @@ namespace JalvoRio.Test.Forms
                     if (!string.IsNullOrEmpty(RalvaroBox.UserToken?.Token))
                     {
                         dataGridViewStudents.DataSource = null;
-                        richPersonelLog.Text = "Bekleyiniz...";
+                        richOgrenciLog.Text = "Bekleyiniz...";
                         // This lets the cleared grid and "Bekleyiniz..." paint before the blocking
                         // Execute call below.
                         Application.DoEvents();
@@ -43,7 +43,7 @@ namespace JalvoRio.Test.Forms
                         {
                             // The raw response is logged before the error check, so failed calls
                             // are still visible in the log.
-                            richPersonelLog.Text = Common.JsonaCevir(response);
+                            richOgrenciLog.Text = Common.JsonaCevir(response);
 
                             // On error the grid stays empty, because its DataSource and columns
                             // were cleared above.
@@ -101,7 +101,7 @@ namespace JalvoRio.Test.Forms
                 }
             }
 
-            private void btnGetEmployee_Click(object sender, EventArgs e)
+            private void btnGetStudentFilter_Click(object sender, EventArgs e)
             {
                 GetStudent(txt_Code.Text);
             }

@@ -20,7 +20,7 @@ namespace JalvoRio.Test.Forms
         private IContainer components;
         private DataGridView dataGridViewStudents;
         private ComboBox ComboBox_grpCari;
-        private Button btnAddPermit;
+        private Button btnAddStudent;
         private TextBox txt_dogumTarihi;
         private TextBox txt_soyadi;
         private Label label12;
@@ -43,7 +43,7 @@ namespace JalvoRio.Test.Forms
         private Button btnGruplariDoldur;
         private Label lbl_tekGrup;
         private Button btnGrup2Filtresi;
-        private RichTextBox richPersonelLog;
+        private RichTextBox richOgrenciLog;
         private TabControl tabControlEgitimKurumlari;
         private TabPage page_ogrenciekle;
         private TabPage tabPage2;

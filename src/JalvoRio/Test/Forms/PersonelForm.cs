@@ -502,14 +502,14 @@ namespace JalvoRio.Test.Forms
                     };
                     request.AddJsonBody(Common.JsonaCevir(permitParams));
 
-                    var getPersonel = RalvaroBox.Client.Execute<RalvaroResponse<IzinList>>("HRM/Operations/Permits/AddPermit", request);
+                    var permitResult = RalvaroBox.Client.Execute<RalvaroResponse<IzinList>>("HRM/Operations/Permits/AddPermit", request);
                     // A null response stops here, before anything below reads its fields.
-                    if (getPersonel == null)
+                    if (permitResult == null)
                         throw new Exception("Request sorunu");
-                    if (!string.IsNullOrEmpty(getPersonel?.ErrorMessage))
-                        throw new Exception($"İzin talebi eklenemedi.\n{getPersonel.ErrorMessage}");
+                    if (!string.IsNullOrEmpty(permitResult?.ErrorMessage))
+                        throw new Exception($"İzin talebi eklenemedi.\n{permitResult.ErrorMessage}");
 
-                    richPersonelLog.Text = Common.JsonaCevir(getPersonel);
+                    richPersonelLog.Text = Common.JsonaCevir(permitResult);
 
                     // Clearing first lets the anonymous type's properties become the only columns,
                     // replacing those left by an earlier query.
@@ -517,25 +517,25 @@ namespace JalvoRio.Test.Forms
                     dataGridViewPersonel.AutoGenerateColumns = true;
 
                     // The server message is shown before the grid is filled.
-                    if (!string.IsNullOrEmpty(getPersonel.Message))
-                        MessageBox.Show(getPersonel.Message);
+                    if (!string.IsNullOrEmpty(permitResult.Message))
+                        MessageBox.Show(permitResult.Message);
                     // Only the first leave record in Izinler is shown. If the list is empty, the
                     // leave columns stay null.
                     var newData = new
                     {
-                        getPersonel.Data.Kimlik.tckimliknr,
-                        getPersonel.Data.Kimlik.adi,
-                        getPersonel.Data.Kimlik.soyadi,
-                        getPersonel.Data.Kimlik.kimliktipiaciklama,
-                        getPersonel.Data.Kimlik.medenihaliaciklama,
-                        aciklama = getPersonel.Data.Izinler.FirstOrDefault()?.aciklama,
-                        calismatipi = getPersonel.Data.Izinler.FirstOrDefault()?.calismatipi,
-                        calismatipiaciklama = getPersonel.Data.Izinler.FirstOrDefault()?.calismatipiaciklama,
-                        kayitdamga = getPersonel.Data.Izinler.FirstOrDefault()?.kayitdamga,
-                        izinbaslama_tarihi = getPersonel.Data.Izinler.FirstOrDefault()?.izinbaslama_tarihi,
-                        izinbitis_tarihi = getPersonel.Data.Izinler.FirstOrDefault()?.izinbitis_tarihi,
-                        isebaslamatarihi = getPersonel.Data.Izinler.FirstOrDefault()?.isebaslamatarihi,
-                        izingunu = getPersonel.Data.Izinler.FirstOrDefault()?.izingunu
+                        permitResult.Data.Kimlik.tckimliknr,
+                        permitResult.Data.Kimlik.adi,
+                        permitResult.Data.Kimlik.soyadi,
+                        permitResult.Data.Kimlik.kimliktipiaciklama,
+                        permitResult.Data.Kimlik.medenihaliaciklama,
+                        aciklama = permitResult.Data.Izinler.FirstOrDefault()?.aciklama,
+                        calismatipi = permitResult.Data.Izinler.FirstOrDefault()?.calismatipi,
+                        calismatipiaciklama = permitResult.Data.Izinler.FirstOrDefault()?.calismatipiaciklama,
+                        kayitdamga = permitResult.Data.Izinler.FirstOrDefault()?.kayitdamga,
+                        izinbaslama_tarihi = permitResult.Data.Izinler.FirstOrDefault()?.izinbaslama_tarihi,
+                        izinbitis_tarihi = permitResult.Data.Izinler.FirstOrDefault()?.izinbitis_tarihi,
+                        isebaslamatarihi = permitResult.Data.Izinler.FirstOrDefault()?.isebaslamatarihi,
+                        izingunu = permitResult.Data.Izinler.FirstOrDefault()?.izingunu
                     };
                     // The grid needs a list, so the single row is wrapped in one.
                     var dataya = new List<object>();

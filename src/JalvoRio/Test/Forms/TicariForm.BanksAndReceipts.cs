@@ -100,25 +100,25 @@ namespace JalvoRio.Test.Forms
                 var selectedItem = ((KeyValuePair<string, int?>)this.cb_Banka_KK_Turu.SelectedItem).Value;
                 if (selectedItem != null)
                 {
-                    bankaKrediKartBaglantilari krediTanimlari = new bankaKrediKartBaglantilari();
-                    krediTanimlari.krediKartTipi = (TIC_BANKA_KREDIKART_TURLERI?)selectedItem;
+                    bankaKrediKartBaglantilari krediKartTanimlari = new bankaKrediKartBaglantilari();
+                    krediKartTanimlari.krediKartTipi = (TIC_BANKA_KREDIKART_TURLERI?)selectedItem;
                     if (!string.IsNullOrWhiteSpace(this.txt_Banka_KK_SiraNo.Text))
-                        krediTanimlari.krediKartisiraNo = Convert.ToInt32(this.txt_Banka_KK_SiraNo.Text);
+                        krediKartTanimlari.krediKartisiraNo = Convert.ToInt32(this.txt_Banka_KK_SiraNo.Text);
                     // This is unguarded in the same way: a credit card type with a value requires
                     // a selected term type.
                     var vadeItem = (KeyValuePair<string, int>)this.cb_Banka_KK_VadeTuru.SelectedItem;
-                    krediTanimlari.vadeGunTipi = (TIC_BANKA_VADEGUN_TIPLERI?)(short)vadeItem.Value;
+                    krediKartTanimlari.vadeGunTipi = (TIC_BANKA_VADEGUN_TIPLERI?)(short)vadeItem.Value;
                     if (!string.IsNullOrWhiteSpace(this.txt_Banka_KK_VadeGun.Text))
-                        krediTanimlari.vadeGunu = Convert.ToInt32(this.txt_Banka_KK_VadeGun.Text);
-                    model.krediKartTanimlari = new List<bankaKrediKartBaglantilari>() { krediTanimlari };
+                        krediKartTanimlari.vadeGunu = Convert.ToInt32(this.txt_Banka_KK_VadeGun.Text);
+                    model.krediKartTanimlari = new List<bankaKrediKartBaglantilari>() { krediKartTanimlari };
                 }
 
             }
-            bankaKrediBaglantilari krediTanimlari2 = new bankaKrediBaglantilari();
-            krediTanimlari2.hesapAciklamasi = this.txt_Banka_Kredi_Aciklama.Text;
-            krediTanimlari2.krediSiraNo = Convert.ToInt32(this.txt_Banka_Kredi_SiraNo.Text);
-            krediTanimlari2.kredihesapNo = this.txt_Banka_Kredi_HesapNo.Text;
-            model.krediTanimlari = new List<bankaKrediBaglantilari>() { krediTanimlari2 };
+            bankaKrediBaglantilari krediTanimlari = new bankaKrediBaglantilari();
+            krediTanimlari.hesapAciklamasi = this.txt_Banka_Kredi_Aciklama.Text;
+            krediTanimlari.krediSiraNo = Convert.ToInt32(this.txt_Banka_Kredi_SiraNo.Text);
+            krediTanimlari.kredihesapNo = this.txt_Banka_Kredi_HesapNo.Text;
+            model.krediTanimlari = new List<bankaKrediBaglantilari>() { krediTanimlari };
 
             RestRequest Request = new RestRequest(Method.POST);
             string ReqAdres = "ERP/Accounting/AddBankAccountingCodes";
@@ -150,12 +150,12 @@ namespace JalvoRio.Test.Forms
                     }
                     dataGridViewCodes.Columns.Clear();
                     dataGridViewCodes.AutoGenerateColumns = true;
-                    var tara = data.Data.ToList();
+                    var bankalar = data.Data.ToList();
 
                     // This produces one row per bank and link pair. For example, banks with 3 and
                     // 0 links give 3 rows; a bank with an empty link list does not appear at all.
                     // A null muhasebeKodlari list joins to an empty string.
-                    dataGridViewCodes.DataSource = tara.SelectMany(s => s.ORT_HESAPBAGLANTI, (banka, baglanti) => new
+                    dataGridViewCodes.DataSource = bankalar.SelectMany(s => s.ORT_HESAPBAGLANTI, (banka, baglanti) => new
                     {
                         banka.RalvaroUQ,
                         banka.hesapKodu,
@@ -324,30 +324,30 @@ namespace JalvoRio.Test.Forms
                     dataGridViewCodes.Columns.Clear();
                     RestRequest Request = new RestRequest(Method.POST);
                     string ReqAdres = "ERP/Accounting/ListReceiptswithCustomFilters";
-                    muhasebeFilterRequestModel res = new muhasebeFilterRequestModel();
+                    muhasebeFilterRequestModel filterModel = new muhasebeFilterRequestModel();
 
                     if (this.Cb_MuhasebeFisListesi_FisOlusmaTipi.SelectedItem != null)
                     {
                         // Combo values are ints and are cast straight to the nullable enum. An
                         // unselected combo leaves the filter null.
                         var selectedItem = (KeyValuePair<string, int>)this.Cb_MuhasebeFisListesi_FisOlusmaTipi.SelectedItem;
-                        res.fisOlusmaTipi = (TIC_FISOLUSMATIPLERI?)selectedItem.Value;
+                        filterModel.fisOlusmaTipi = (TIC_FISOLUSMATIPLERI?)selectedItem.Value;
                     }
                     if (this.Cb_MuhasebeFisListesi_FisTipi.SelectedItem != null)
                     {
                         var selectedItem = (KeyValuePair<string, int>)this.Cb_MuhasebeFisListesi_FisTipi.SelectedItem;
-                        res.fisTipi = (ORT_FIS_TIPLERI?)selectedItem.Value;
+                        filterModel.fisTipi = (ORT_FIS_TIPLERI?)selectedItem.Value;
                     }
                     // Convert.ToDateTime parses using the current culture. Unparsable dates or
                     // page numbers throw and are reported by the catch below.
                     if (!string.IsNullOrWhiteSpace(this.txt_MuhasebeFisListesi_TarihBas.Text))
-                        res.fisTarihi = Convert.ToDateTime(this.txt_MuhasebeFisListesi_TarihBas.Text);
+                        filterModel.fisTarihi = Convert.ToDateTime(this.txt_MuhasebeFisListesi_TarihBas.Text);
                     if (!string.IsNullOrWhiteSpace(this.txt_MuhasebeFisListesi_TarihBit.Text))
-                        res.bitisFisTarihi = Convert.ToDateTime(this.txt_MuhasebeFisListesi_TarihBit.Text);
+                        filterModel.bitisFisTarihi = Convert.ToDateTime(this.txt_MuhasebeFisListesi_TarihBit.Text);
                     if (!string.IsNullOrWhiteSpace(this.txtListReceiptswithCustomFilters_pageNo.Text))
-                        res.PageNo = Convert.ToInt32(this.txtListReceiptswithCustomFilters_pageNo.Text);
+                        filterModel.PageNo = Convert.ToInt32(this.txtListReceiptswithCustomFilters_pageNo.Text);
 
-                    Request.AddJsonBody(res);
+                    Request.AddJsonBody(filterModel);
                     FillReceiptsData(ReqAdres, Request, "Muhasebe fişleri Filtrelemesi yapılamadı.");
                 }
             }

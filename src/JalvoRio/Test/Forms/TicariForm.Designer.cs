@@ -6,8 +6,8 @@ namespace JalvoRio.Test.Forms
         {
             tabControl = new System.Windows.Forms.TabControl();
             tabPageHesapPlani = new System.Windows.Forms.TabPage();
-            tabControlEgitimKurumlari = new System.Windows.Forms.TabControl();
-            page_ogrenci = new System.Windows.Forms.TabPage();
+            tabControlHesapPlani = new System.Windows.Forms.TabControl();
+            page_hesapKodlari = new System.Windows.Forms.TabPage();
             groupBox5 = new System.Windows.Forms.GroupBox();
             label136 = new System.Windows.Forms.Label();
             txt_GetAllAccountingCodeList_pageNo = new System.Windows.Forms.TextBox();
@@ -33,7 +33,7 @@ namespace JalvoRio.Test.Forms
             groupBox1 = new System.Windows.Forms.GroupBox();
             label6 = new System.Windows.Forms.Label();
             txt_Code = new System.Windows.Forms.TextBox();
-            btnGetStudentFilter = new System.Windows.Forms.Button();
+            btnGetWithCode = new System.Windows.Forms.Button();
             tabPage_Hesap_Ekle = new System.Windows.Forms.TabPage();
             groupBox4 = new System.Windows.Forms.GroupBox();
             cb_HesapEkle_Kdv_Orani = new System.Windows.Forms.ComboBox();
@@ -353,7 +353,7 @@ namespace JalvoRio.Test.Forms
             btnStockGetAll = new System.Windows.Forms.Button();
             label115 = new System.Windows.Forms.Label();
             groupBox25 = new System.Windows.Forms.GroupBox();
-            txt_StoklarListesi_onlyDefinedPrices = new System.Windows.Forms.CheckBox();
+            check_StoklarListesi_onlyDefinedPrices = new System.Windows.Forms.CheckBox();
             label135 = new System.Windows.Forms.Label();
             txt_StoklarListesi_pageNo = new System.Windows.Forms.TextBox();
             txt_StoklarListesi_StokKodIDleri = new System.Windows.Forms.TextBox();
@@ -406,8 +406,8 @@ namespace JalvoRio.Test.Forms
             label141 = new System.Windows.Forms.Label();
             tabControl.SuspendLayout();
             tabPageHesapPlani.SuspendLayout();
-            tabControlEgitimKurumlari.SuspendLayout();
-            page_ogrenci.SuspendLayout();
+            tabControlHesapPlani.SuspendLayout();
+            page_hesapKodlari.SuspendLayout();
             groupBox5.SuspendLayout();
             groupBox2.SuspendLayout();
             groupBox1.SuspendLayout();
@@ -480,7 +480,7 @@ namespace JalvoRio.Test.Forms
             // 
             // tabPageHesapPlani
             // 
-            tabPageHesapPlani.Controls.Add(tabControlEgitimKurumlari);
+            tabPageHesapPlani.Controls.Add(tabControlHesapPlani);
             tabPageHesapPlani.Location = new System.Drawing.Point(4, 22);
             tabPageHesapPlani.Name = "tabPageHesapPlani";
             tabPageHesapPlani.Padding = new System.Windows.Forms.Padding(3);
@@ -489,33 +489,33 @@ namespace JalvoRio.Test.Forms
             tabPageHesapPlani.Text = "HESAP PLANI";
             tabPageHesapPlani.UseVisualStyleBackColor = true;
             // 
-            // tabControlEgitimKurumlari
+            // tabControlHesapPlani
             // 
-            tabControlEgitimKurumlari.Controls.Add(page_ogrenci);
-            tabControlEgitimKurumlari.Controls.Add(tabPage_Hesap_Ekle);
-            tabControlEgitimKurumlari.Controls.Add(page_cariEkle);
-            tabControlEgitimKurumlari.Controls.Add(tabPage5);
-            tabControlEgitimKurumlari.Controls.Add(page_hesapDuzelt);
-            tabControlEgitimKurumlari.Controls.Add(page_cariDuzelt);
-            tabControlEgitimKurumlari.Dock = System.Windows.Forms.DockStyle.Fill;
-            tabControlEgitimKurumlari.Location = new System.Drawing.Point(3, 3);
-            tabControlEgitimKurumlari.Name = "tabControlEgitimKurumlari";
-            tabControlEgitimKurumlari.SelectedIndex = 0;
-            tabControlEgitimKurumlari.Size = new System.Drawing.Size(1241, 311);
-            tabControlEgitimKurumlari.TabIndex = 13;
+            tabControlHesapPlani.Controls.Add(page_hesapKodlari);
+            tabControlHesapPlani.Controls.Add(tabPage_Hesap_Ekle);
+            tabControlHesapPlani.Controls.Add(page_cariEkle);
+            tabControlHesapPlani.Controls.Add(tabPage5);
+            tabControlHesapPlani.Controls.Add(page_hesapDuzelt);
+            tabControlHesapPlani.Controls.Add(page_cariDuzelt);
+            tabControlHesapPlani.Dock = System.Windows.Forms.DockStyle.Fill;
+            tabControlHesapPlani.Location = new System.Drawing.Point(3, 3);
+            tabControlHesapPlani.Name = "tabControlHesapPlani";
+            tabControlHesapPlani.SelectedIndex = 0;
+            tabControlHesapPlani.Size = new System.Drawing.Size(1241, 311);
+            tabControlHesapPlani.TabIndex = 13;
             // 
-            // page_ogrenci
+            // page_hesapKodlari
             // 
-            page_ogrenci.Controls.Add(groupBox5);
-            page_ogrenci.Controls.Add(groupBox2);
-            page_ogrenci.Controls.Add(groupBox1);
-            page_ogrenci.Location = new System.Drawing.Point(4, 22);
-            page_ogrenci.Name = "page_ogrenci";
-            page_ogrenci.Padding = new System.Windows.Forms.Padding(3);
-            page_ogrenci.Size = new System.Drawing.Size(1233, 285);
-            page_ogrenci.TabIndex = 1;
-            page_ogrenci.Text = "Hesap Kodları Listele";
-            page_ogrenci.UseVisualStyleBackColor = true;
+            page_hesapKodlari.Controls.Add(groupBox5);
+            page_hesapKodlari.Controls.Add(groupBox2);
+            page_hesapKodlari.Controls.Add(groupBox1);
+            page_hesapKodlari.Location = new System.Drawing.Point(4, 22);
+            page_hesapKodlari.Name = "page_hesapKodlari";
+            page_hesapKodlari.Padding = new System.Windows.Forms.Padding(3);
+            page_hesapKodlari.Size = new System.Drawing.Size(1233, 285);
+            page_hesapKodlari.TabIndex = 1;
+            page_hesapKodlari.Text = "Hesap Kodları Listele";
+            page_hesapKodlari.UseVisualStyleBackColor = true;
             // 
             // groupBox5
             // 
@@ -755,7 +755,7 @@ namespace JalvoRio.Test.Forms
             // 
             groupBox1.Controls.Add(label6);
             groupBox1.Controls.Add(txt_Code);
-            groupBox1.Controls.Add(btnGetStudentFilter);
+            groupBox1.Controls.Add(btnGetWithCode);
             groupBox1.Location = new System.Drawing.Point(438, 31);
             groupBox1.Name = "groupBox1";
             groupBox1.Size = new System.Drawing.Size(296, 122);
@@ -780,17 +780,17 @@ namespace JalvoRio.Test.Forms
             txt_Code.TabIndex = 16;
             txt_Code.Text = "120 1 0001";
             // 
-            // btnGetStudentFilter
+            // btnGetWithCode
             // 
-            btnGetStudentFilter.BackColor = System.Drawing.Color.Maroon;
-            btnGetStudentFilter.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            btnGetStudentFilter.Location = new System.Drawing.Point(52, 77);
-            btnGetStudentFilter.Name = "btnGetStudentFilter";
-            btnGetStudentFilter.Size = new System.Drawing.Size(221, 36);
-            btnGetStudentFilter.TabIndex = 15;
-            btnGetStudentFilter.Text = "/ERP/Accounting/GetWithCode";
-            btnGetStudentFilter.UseVisualStyleBackColor = false;
-            btnGetStudentFilter.Click += btnGetWithCode_Click;
+            btnGetWithCode.BackColor = System.Drawing.Color.Maroon;
+            btnGetWithCode.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            btnGetWithCode.Location = new System.Drawing.Point(52, 77);
+            btnGetWithCode.Name = "btnGetWithCode";
+            btnGetWithCode.Size = new System.Drawing.Size(221, 36);
+            btnGetWithCode.TabIndex = 15;
+            btnGetWithCode.Text = "/ERP/Accounting/GetWithCode";
+            btnGetWithCode.UseVisualStyleBackColor = false;
+            btnGetWithCode.Click += btnGetWithCode_Click;
             // 
             // tabPage_Hesap_Ekle
             // 

@@ -502,7 +502,7 @@ namespace JalvoRio.Test.Forms
                         paramFilter.stokKoduList = txt_StoklarListesi_StokKodlari.Text.Split(',').ToArray() ;
                     if (!string.IsNullOrWhiteSpace(txt_StoklarListesi_pageNo.Text)) paramFilter.PageNo = Convert.ToInt32(txt_StoklarListesi_pageNo.Text);
                     // Set only when checked, so unchecked leaves the model's default.
-                    if (txt_StoklarListesi_onlyDefinedPrices.Checked) paramFilter.sadeceFiyatiolanlariListe = txt_StoklarListesi_onlyDefinedPrices.Checked;
+                    if (check_StoklarListesi_onlyDefinedPrices.Checked) paramFilter.sadeceFiyatiolanlariListe = check_StoklarListesi_onlyDefinedPrices.Checked;
 
                     Request.AddJsonBody(paramFilter);
                     FillStockData(ReqAdres, Request,"Stok Filtrelemesi yapılamadı.");
@@ -557,21 +557,21 @@ namespace JalvoRio.Test.Forms
         {
             try
             {
-                var RequestDAta = new StokKartiBaseModel();
-                RequestDAta.stokAdi = txt_StokTanimi_Simple_StockAdi.Text;
-                RequestDAta.stokKodu = txt_StokTanimi_Simple_StockCode.Text;
-                RequestDAta.stokUQ = new Guid(txt_StokTanimi_Simple_StockUQ.Text);
+                var RequestData = new StokKartiBaseModel();
+                RequestData.stokAdi = txt_StokTanimi_Simple_StockAdi.Text;
+                RequestData.stokKodu = txt_StokTanimi_Simple_StockCode.Text;
+                RequestData.stokUQ = new Guid(txt_StokTanimi_Simple_StockUQ.Text);
                 if (cb_StokTanimi_Simple_StockKdvOrani.SelectedItem != null)
                 {
                     // This combo's items are KeyValuePair<string, int?>, unlike the int-valued
                     // combos elsewhere. The cast must match that exact type or it throws
                     // InvalidCastException.
                     var Kdv = ((KeyValuePair<string, int?>)cb_StokTanimi_Simple_StockKdvOrani.SelectedItem).Value;
-                        RequestDAta.kdvOrani = (TIC_KDV_ORANLAR?)Kdv;
+                        RequestData.kdvOrani = (TIC_KDV_ORANLAR?)Kdv;
                 }
                 RestRequest Request = new RestRequest(Method.POST);
                 string ReqAdres = $"ERP/Stock/AddSimpleStockCard";
-                Request.AddJsonBody(RequestDAta);
+                Request.AddJsonBody(RequestData);
                 // The add response is read as a stock list and shown with the same grid layout as
                 // the stock queries.
                 FillStockData(ReqAdres, Request,"Stok kayıt edilemedi.");
@@ -585,25 +585,25 @@ namespace JalvoRio.Test.Forms
         {
             try
             {
-                var RequestDAta = new StokKartiRecordRequestModel();
-                RequestDAta.stokAdi = txt_StokTanimi_Adi.Text;
-                RequestDAta.stokKodu = txt_StokTanimi_Kodu.Text;
-                RequestDAta.stokUQ = new Guid(txt_StokTanimi_UQ.Text);
+                var RequestData = new StokKartiRecordRequestModel();
+                RequestData.stokAdi = txt_StokTanimi_Adi.Text;
+                RequestData.stokKodu = txt_StokTanimi_Kodu.Text;
+                RequestData.stokUQ = new Guid(txt_StokTanimi_UQ.Text);
                 if (cb_StokTanimi_KdvOrani.SelectedItem != null)
                 {
                     var Kdv = ((KeyValuePair<string, int?>)cb_StokTanimi_KdvOrani.SelectedItem).Value;
-                    RequestDAta.kdvOrani = (TIC_KDV_ORANLAR?)Kdv;
+                    RequestData.kdvOrani = (TIC_KDV_ORANLAR?)Kdv;
                 }
                 if (cb_StokTanimi_StokBirimi.SelectedItem != null)
                 {
                     // The unit combo uses int values while the KDV combo uses int?, and each cast
                     // must match its own combo.
                     var stokBirim = ((KeyValuePair<string, int>)cb_StokTanimi_StokBirimi.SelectedItem).Value;
-                    RequestDAta.birim = (TIC_STOK_BIRIMLERI?)stokBirim;
+                    RequestData.birim = (TIC_STOK_BIRIMLERI?)stokBirim;
                 }
                 RestRequest Request = new RestRequest(Method.POST);
                 string ReqAdres = $"ERP/Stock/AddStockCard";
-                Request.AddJsonBody(RequestDAta);
+                Request.AddJsonBody(RequestData);
                 FillStockData(ReqAdres, Request, "Stok kayıt edilemedi.");
             }
             catch (Exception ex)

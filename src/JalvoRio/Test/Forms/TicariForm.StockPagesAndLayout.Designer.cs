@@ -157,7 +157,7 @@ namespace JalvoRio.Test.Forms
             this.label115.Text = "TÜM STOKLARI LİSTELE";
             this.label115.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // groupBox25
-            this.groupBox25.Controls.Add(this.txt_StoklarListesi_onlyDefinedPrices);
+            this.groupBox25.Controls.Add(this.check_StoklarListesi_onlyDefinedPrices);
             this.groupBox25.Controls.Add(this.label135);
             this.groupBox25.Controls.Add(this.txt_StoklarListesi_pageNo);
             this.groupBox25.Controls.Add(this.txt_StoklarListesi_StokKodIDleri);
@@ -173,14 +173,14 @@ namespace JalvoRio.Test.Forms
             this.groupBox25.TabIndex = 23;
             this.groupBox25.TabStop = false;
             this.groupBox25.Text = "DETAYLI FİLTRELE";
-            // txt_StoklarListesi_onlyDefinedPrices
-            this.txt_StoklarListesi_onlyDefinedPrices.AutoSize = true;
-            this.txt_StoklarListesi_onlyDefinedPrices.Location = new System.Drawing.Point(239, 187);
-            this.txt_StoklarListesi_onlyDefinedPrices.Name = "txt_StoklarListesi_onlyDefinedPrices";
-            this.txt_StoklarListesi_onlyDefinedPrices.Size = new System.Drawing.Size(117, 17);
-            this.txt_StoklarListesi_onlyDefinedPrices.TabIndex = 117;
-            this.txt_StoklarListesi_onlyDefinedPrices.Text = "Sadece fiyat tanımlı";
-            this.txt_StoklarListesi_onlyDefinedPrices.UseVisualStyleBackColor = true;
+            // check_StoklarListesi_onlyDefinedPrices
+            this.check_StoklarListesi_onlyDefinedPrices.AutoSize = true;
+            this.check_StoklarListesi_onlyDefinedPrices.Location = new System.Drawing.Point(239, 187);
+            this.check_StoklarListesi_onlyDefinedPrices.Name = "check_StoklarListesi_onlyDefinedPrices";
+            this.check_StoklarListesi_onlyDefinedPrices.Size = new System.Drawing.Size(117, 17);
+            this.check_StoklarListesi_onlyDefinedPrices.TabIndex = 117;
+            this.check_StoklarListesi_onlyDefinedPrices.Text = "Sadece fiyat tanımlı";
+            this.check_StoklarListesi_onlyDefinedPrices.UseVisualStyleBackColor = true;
             // label135
             this.label135.AutoSize = true;
             this.label135.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
@@ -609,8 +609,8 @@ namespace JalvoRio.Test.Forms
             this.Load += new System.EventHandler(this.Form_Load);
             this.tabControl.ResumeLayout(false);
             this.tabPageHesapPlani.ResumeLayout(false);
-            this.tabControlEgitimKurumlari.ResumeLayout(false);
-            this.page_ogrenci.ResumeLayout(false);
+            this.tabControlHesapPlani.ResumeLayout(false);
+            this.page_hesapKodlari.ResumeLayout(false);
             this.groupBox5.ResumeLayout(false);
             this.groupBox5.PerformLayout();
             this.groupBox2.ResumeLayout(false);

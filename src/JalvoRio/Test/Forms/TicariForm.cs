@@ -14,8 +14,8 @@ namespace JalvoRio.Test.Forms
         private TabControl tabControl;
         private TabPage tabPageHesapPlani;
         private RichTextBox rtxx_Sonuc;
-        private TabControl tabControlEgitimKurumlari;
-        private TabPage page_ogrenci;
+        private TabControl tabControlHesapPlani;
+        private TabPage page_hesapKodlari;
         private GroupBox groupBox2;
         private ComboBox cb_Grup02;
         private ComboBox cb_Grup01;
@@ -29,7 +29,7 @@ namespace JalvoRio.Test.Forms
         private GroupBox groupBox1;
         private Label label6;
         private TextBox txt_Code;
-        private Button btnGetStudentFilter;
+        private Button btnGetWithCode;
         private TabPage page_cariEkle;
         private GroupBox groupBox3;
         private ComboBox cb_Cari_vergiDaireler;
@@ -400,7 +400,7 @@ namespace JalvoRio.Test.Forms
         /// This is a CheckBox despite the txt_ prefix, so its value is read through Checked, not
         /// Text.
         /// </summary>
-        private CheckBox txt_StoklarListesi_onlyDefinedPrices;
+        private CheckBox check_StoklarListesi_onlyDefinedPrices;
         private Label label135;
         private TextBox txt_StoklarListesi_pageNo;
         private Label label136;
