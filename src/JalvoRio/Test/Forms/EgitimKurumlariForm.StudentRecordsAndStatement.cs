@@ -234,7 +234,7 @@ namespace JalvoRio.Test.Forms
             // Same KeyValuePair<string, int> item shape as the discount combos. The int is the tax
             // office code.
             if (cb_vergiDaireler.SelectedItem != null)
-                ogr.FATURACARIKART.vergidairekod = Convert.ToInt32(((KeyValuePair<string, int>)cb_vergiDaireler.SelectedItem).Value);
+                ogr.FATURACARIKART.vergidairekod = ((KeyValuePair<string, int>)cb_vergiDaireler.SelectedItem).Value;
 
             if (!string.IsNullOrWhiteSpace(txt_Cari_vkn.Text))
                 ogr.FATURACARIKART.vergino = txt_Cari_vkn.Text;
@@ -246,7 +246,7 @@ namespace JalvoRio.Test.Forms
                 ogr.FATURAADRES.ilce = txt_adres_ilce.Text;
 
             if (ComboBox_grpCari.SelectedItem != null)
-                ogr.FATURACARIKART.grpcari = Convert.ToInt32(((KeyValuePair<string, int>)ComboBox_grpCari.SelectedItem).Value);
+                ogr.FATURACARIKART.grpcari = ((KeyValuePair<string, int>)ComboBox_grpCari.SelectedItem).Value;
 
 
             OgrenciKaydet(ogr);
@@ -383,7 +383,7 @@ namespace JalvoRio.Test.Forms
                 ogr.FATURAADRES.il = txt_Duzelt_adres_il.Text;
 
             if (cb_Duzelt_grpcari.SelectedItem != null)
-                ogr.FATURACARIKART.grpcari = Convert.ToInt32(((KeyValuePair<string, int>)cb_Duzelt_grpcari.SelectedItem).Value);
+                ogr.FATURACARIKART.grpcari = ((KeyValuePair<string, int>)cb_Duzelt_grpcari.SelectedItem).Value;
 
             // Only identity, name, address, phone and account group are collected for an update.
             OgrenciDuzelt(ogr);

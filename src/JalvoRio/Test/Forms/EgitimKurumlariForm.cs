@@ -205,8 +205,7 @@ namespace JalvoRio.Test.Forms
                 Gruplar = RalvaroGroups.GruplariGetir();
                 // If the groups or their labels are null, the result is null and the box is left
                 // empty without a message. Example: label "A" with name "B" shows as "(A) | B".
-                var veri = Gruplar?.Etiketler?.Select(s => $"({s.Etiket}) | {s.Adi}")?.ToArray();
-                string[] data = veri?.ToArray();
+                string[] data = Gruplar?.Etiketler?.Select(s => $"({s.Etiket}) | {s.Adi}")?.ToArray();
 
                 if (data?.Length > 0)
                 {
@@ -335,9 +334,7 @@ namespace JalvoRio.Test.Forms
                         return null;
                     }
 
-                    // "as" gives null if Data is not this list type. The caller treats that like a
-                    // failed call.
-                    return (resp.Data as List<STK_INDIRIMBASLIK>);
+                    return resp.Data;
                 }
             }
             catch (Exception hata)
@@ -369,7 +366,7 @@ namespace JalvoRio.Test.Forms
                     }
 
                     // Null here leaves the tax office box unbound.
-                    return (resp.Data as List<GNL_VERGIDAIRE>);
+                    return resp.Data;
                 }
             }
             catch (Exception hata)

@@ -276,7 +276,7 @@ namespace JalvoRio.Test.Forms
                 _model.pin = (TIC_PIN)pin;
             }
             if (cb_Cari_vergiDaireler.SelectedItem != null)
-                _model.vergidairekod = Convert.ToInt32(((KeyValuePair<string, int>)this.cb_Cari_vergiDaireler.SelectedItem).Value);
+                _model.vergidairekod = ((KeyValuePair<string, int>)this.cb_Cari_vergiDaireler.SelectedItem).Value;
             // The address object is always sent, even when every address box is empty.
             _model.CARIADRES = new CARIADRESBaseModel();
             _model.CARIADRES.adres1 = txt_Cari_adres_1.Text;
@@ -453,7 +453,7 @@ namespace JalvoRio.Test.Forms
             // Without a selection, mizanSeviye keeps the model default.
             if (cb_Mizan_Seviye.SelectedItem != null)
             {
-                int MizanSeviye = Convert.ToInt32(((KeyValuePair<string, int>)cb_Mizan_Seviye.SelectedItem).Value);
+                int MizanSeviye = ((KeyValuePair<string, int>)cb_Mizan_Seviye.SelectedItem).Value;
                 Model.mizanSeviye=(TIC_MIZAN_SEVIYELER)MizanSeviye;
             }
 

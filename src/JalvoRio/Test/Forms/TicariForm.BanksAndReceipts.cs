@@ -145,7 +145,7 @@ namespace JalvoRio.Test.Forms
                     // clear it first, the previous results stay on screen.
                     if (!string.IsNullOrEmpty(data?.ErrorMessage))
                     {
-                        data.ErrorMessage<IEnumerable<bankaResponse>>(ErrMsg);
+                        data.ErrorMessage(ErrMsg);
                         return;
                     }
                     dataGridViewCodes.Columns.Clear();

@@ -225,7 +225,7 @@ namespace JalvoRio.Test.Forms
             //belgeRequestModel
             belgeRequestModel belge = new belgeRequestModel();
             // Used when no unit is selected.
-            int birim = 1;
+            int birim = (int)TIC_STOK_BIRIMLERI.Adet;
             if (cb_FaturaEkle_Yon.SelectedItem != null)
             {
                 var yon = ((KeyValuePair<string, int>)cb_FaturaEkle_Yon.SelectedItem).Value;
@@ -499,7 +499,7 @@ namespace JalvoRio.Test.Forms
                     if (!string.IsNullOrWhiteSpace(txt_StoklarListesi_StokKodIDleri.Text))
                         paramFilter.IDlist =txt_StoklarListesi_StokKodIDleri.Text.Split(',').Select(s => Convert.ToInt32(s)).ToArray();
                     if (!string.IsNullOrWhiteSpace(txt_StoklarListesi_StokKodlari.Text))
-                        paramFilter.stokKoduList = txt_StoklarListesi_StokKodlari.Text.Split(',').ToArray() ;
+                        paramFilter.stokKoduList = txt_StoklarListesi_StokKodlari.Text.Split(',');
                     if (!string.IsNullOrWhiteSpace(txt_StoklarListesi_pageNo.Text)) paramFilter.PageNo = Convert.ToInt32(txt_StoklarListesi_pageNo.Text);
                     // Set only when checked, so unchecked leaves the model's default.
                     if (check_StoklarListesi_onlyDefinedPrices.Checked) paramFilter.sadeceFiyatiolanlariListe = check_StoklarListesi_onlyDefinedPrices.Checked;
