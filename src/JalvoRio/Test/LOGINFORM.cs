@@ -121,7 +121,7 @@ LOGINFORM(Form C)
 
                 if (stringResult!=null)
                 {
-                    txt_FirmaListesi.Text = stringResult.JsonaCevir<string>();
+                    txt_FirmaListesi.Text = stringResult.JsonaCevir();
                     MessageBox.Show(stringResult);
 
                     // Undoes what Login and FirmaSec changed, including locking tab_Islemler again
@@ -306,11 +306,11 @@ LOGINFORM(Form C)
 
                 txt_FirmaListesi.Text = "Bekleyiniz.";
                 Application.DoEvents();
-                RestRequest Firmarequest = new RestRequest(Method.POST);
+                RestRequest request = new RestRequest(Method.POST);
                 // The connection string goes as "Data" in the JSON body, out of the URL. The
                 // protected form that comes back is what Login later sends as "Connection".
-                Firmarequest.AddJsonBody(new { Data = txt_ConnectionString.Text });
-                var ProtectStringResult = RalvaroBox.Client.Execute<RalvaroResponse<string>>(ApiUrl.GetProtectString, Firmarequest);
+                request.AddJsonBody(new { Data = txt_ConnectionString.Text });
+                var ProtectStringResult = RalvaroBox.Client.Execute<RalvaroResponse<string>>(ApiUrl.GetProtectString, request);
                 if (!string.IsNullOrEmpty(ProtectStringResult?.ErrorMessage))
                 {
                     Common.ErrorMessage(ProtectStringResult, "Kripto string getirilemedi.");
