@@ -329,8 +329,6 @@ namespace JalvoRio.Test.Forms
                 _model.tckimliknr = txt_CariDuzelt_TCKN.Text;
             if (!string.IsNullOrWhiteSpace(txt_CariDuzelt_VKN.Text))
                 _model.vergino = txt_CariDuzelt_VKN.Text;
-            if (!string.IsNullOrWhiteSpace(txt_CariDuzelt_VKN.Text))
-                _model.vergino = txt_CariDuzelt_VKN.Text;
 
             if (!string.IsNullOrWhiteSpace(txt_CariDuzelt_Adres1.Text))
                 _model.CARIADRES.adres1 = txt_CariDuzelt_Adres1.Text;
